@@ -1,0 +1,9 @@
+namespace CoachLib
+{
+	public enum CalendarRepeatTypes
+	{
+		Once,
+		Weekly,
+		Daily
+	}
+}

@@ -1,0 +1,8 @@
+namespace CoachLib
+{
+	public class LinkItem
+	{
+		public string Title = "";
+		public string Link = "";
+	}
+}

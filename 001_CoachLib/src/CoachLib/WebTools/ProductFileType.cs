@@ -1,0 +1,8 @@
+namespace CoachLib.WebTools
+{
+	public enum ProductFileType
+	{
+		Program,
+		Data
+	}
+}

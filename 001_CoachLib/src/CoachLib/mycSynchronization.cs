@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+
+namespace CoachLib
+{
+	/// <summary>
+	/// Merges statistics changed elsewhere, read from a settings file, into the current user's
+	/// settings.
+	/// </summary>
+	public class mycSynchronization
+	{
+		public static void Synchronize(string usManPath)
+		{
+			try
+			{
+				UsersettingsManager usManager = UsersettingsManager.GetInstance();
+				UsersettingsManager mergeU = new UsersettingsManager();
+				// Merge mode makes the file load into mergeUs instead of the normal settings.
+				mergeU.mergeMode=true;
+				mergeU.openUserSettingsXML(usManPath);
+				foreach(StatisticsEntry tripp in mergeU.mergeUs.statistics)
+				{
+					StatisticsEntry exists=null;
+					// Entries are matched by entryHash.
+					foreach(StatisticsEntry se in usManager.US.statistics){
+						if(tripp.entryHash == se.entryHash)
+						{
+							exists=se;
+							break;
+						}
+					}
+					// A deleted entry is removed; if it is also dirty, the else branch below then
+					// adds it back as a new entry.
+					if(tripp.deleted && exists!=null) usManager.US.statistics.Remove(exists);
+					if(tripp.dirty && exists!=null)
+					{
+						// The matched entry is updated in place, field by field; entryHash itself
+						// is never copied.
+						int index=usManager.US.statistics.IndexOf(exists);
+						exists.dateadded = tripp.dateadded;
+						exists.dateTo = tripp.dateTo;
+						exists.exercisehash = tripp.exercisehash;
+						exists.exercisename = tripp.exercisename;
+						exists.notes = tripp.notes;
+						exists.Type = tripp.Type;
+						exists.userhash = tripp.userhash;
+						exists.value = tripp.value;
+						usManager.US.statistics[index]=exists;
+					}
+					else if(tripp.dirty)
+					{
+						// A dirty entry with no match is added as a new one; its entryHash is left
+						// at its default rather than taken from the file.
+						StatisticsEntry newse = new StatisticsEntry();
+						newse.dateadded = tripp.dateadded;
+						newse.dateTo = tripp.dateTo;
+						newse.exercisehash = tripp.exercisehash;
+						newse.exercisename = tripp.exercisename;
+						newse.notes = tripp.notes;
+						newse.Type = tripp.Type;
+						newse.userhash = tripp.userhash;
+						newse.value = tripp.value;
+						usManager.US.statistics.Add(newse);
+					}
+				}
+			}
+			catch(Exception e)
+			{
+				// Any failure stops the merge with a message, leaving entries merged so far in
+				// place.
+				MessageBox.Show(e.Message);
+			}
+
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Drawing.Design;
+using System.Windows.Forms;
+using myCoach;
+using myCoach.tpDescriptions;
+
+namespace myCoach.pages
+{
+    public partial class PlanEdit : UserControl
+    {
+        #region chache
+        /// <summary>
+        /// Holds a cached description hash with a count, starting empty at zero.
+        /// </summary>
+        private class calcEntry {
+            public string tpdeschash = "";
+            public int times = 0;
+        }
+        #endregion chache
+
+        #region methods
+        private void muNewTraining_Click(object sender, EventArgs e) {
+            newEditTpItem();
+        }
+
+        private void muEditTraining_Click(object sender, EventArgs e) {
+            if (tvEditTp.SelectedNode!=null) {
+                // Renames in place; BeginEdit only succeeds if the tree allows label editing. With
+                // no selected node the menu item does nothing.
+                tvEditTp.SelectedNode.BeginEdit();
+            }
+        }
+
+        private void muDeleteTraining_Click(object sender, EventArgs e) {
+            deleteEditTpItem();
+        }
+        #endregion methods
+
+    }
+} //endof namespace
