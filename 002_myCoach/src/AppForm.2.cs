@@ -5,15 +5,7 @@ namespace myCoach
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using System.Text;
-    using myCoachLib.currentUser;
-    using myCoachLib.extra;
-    using myCoachLib.exercise;
-    using myCoachLib.ui;
-    using myCoachLib.classForExp;
     using myCoach.pages;
-    using myCoach.trainingPlanImpl;
-    using myCoachLib.timeRelated;
-    using myCoachLib.classForExp.graph;
     using Microsoft.Win32;
     using vbAccelerator.Components.ListBarControl;
     using System.Runtime.CompilerServices;

@@ -1,5 +1,4 @@
 namespace myCoach {
-	using Globalize = Globalize.Globalize;
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;

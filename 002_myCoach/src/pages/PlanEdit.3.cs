@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using myCoach;
-using myCoach.tpDescriptions;
 
 namespace myCoach.pages
 {
