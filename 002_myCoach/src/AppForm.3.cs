@@ -303,7 +303,7 @@ namespace myCoach {
 					entry.dateadded = DateTime.Now;
 					entry.exercisehash = ex.hash;
 					entry.exercisename = ex.name.ToString();
-					entry.Type = CoachLib.StatisticsEntry.EntryType.Results;				
+					entry.Type = CoachLib.StatisticsEntry.EntryType.StatsEntry;				
 					entry.userhash = usman.US.Hash;
 					usman.US.statistics.Add(entry);
 				}								
@@ -566,7 +566,7 @@ namespace myCoach {
 								entry.dateadded = DateTime.Now;
 								entry.exercisehash = ex.hash;
 								entry.exercisename = ex.name.ToString();
-								entry.Type = CoachLib.StatisticsEntry.EntryType.Results;				
+								entry.Type = CoachLib.StatisticsEntry.EntryType.StatsEntry;				
 								entry.userhash = usman.US.Hash;
 								usman.US.statistics.Add(entry);
 							}

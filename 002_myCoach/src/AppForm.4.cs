@@ -77,7 +77,7 @@ namespace myCoach
 			{
 				bs.AddEntry(usman.US.LoginName, usman.US.EncodedPass, usman.writeDate(se.dateadded), usman.writeDate(se.dateTo), 
 					se.deleted, se.entryHash, se.exercisehash, se.exercisename, se.notes, se.path, se.published, se.Type.ToString(), se.userhash, se.value);
-				if (se.Type==StatisticsEntry.EntryType.image)
+				if (se.Type==StatisticsEntry.EntryType.ImageEntry)
 				{
 					// Images are rescaled to 800 by 600 and re-encoded before upload, which keeps
 					// the original file on disk unchanged.
@@ -347,7 +347,7 @@ namespace myCoach
 				// up.
 				se.userhash = usman.US.Hash;
 				se.dirty = true;
-				se.Type = StatisticsEntry.EntryType.notes;
+				se.Type = StatisticsEntry.EntryType.NotesEntry;
 				// Notes and image entries use fixed exercise hashes instead of a real exercise.
 				se.exercisehash = "notes";
 				se.exercisename = gb.GetString("notes");
@@ -369,7 +369,7 @@ namespace myCoach
 				se.dirty = true;
 				se.path = path;
 				se.notes = ise.Notes;
-				se.Type = StatisticsEntry.EntryType.image;
+				se.Type = StatisticsEntry.EntryType.ImageEntry;
 				se.exercisehash = "image";
 				se.exercisename = gb.GetString("photo");
 				usman.US.statistics.Add(se);

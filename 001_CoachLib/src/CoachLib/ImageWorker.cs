@@ -80,21 +80,16 @@ namespace CoachLib
 			} 
 			else 
 			{
-				// Width is checked first and wins; e.g. 400x300 with max 100 gives aspect 1.33 and
-				// a 100x75 bitmap.
+				// The side that exceeds its limit by more decides; e.g. 400x300 with max 100x75 gives
+				// 100x75, and a portrait 300x400 gives 56x75.
 				float aspect = source.Width / (float)source.Height;
-				if(source.Width > MaxWidth)
+				if(source.Width > MaxWidth && source.Width / (float)MaxWidth >= source.Height / (float)MaxHeight)
 				{
-					// Dividing by the larger of aspect and 1/aspect makes the height shorter than
-					// the width even for portrait sources, so a 300x400 picture also becomes
-					// 100x75, not 100x133.
-					return new Bitmap(source, new Size(MaxWidth, (int)Math.Round(MaxWidth/ (aspect > 1 ? aspect : 1/aspect))));
+					return new Bitmap(source, new Size(MaxWidth, (int)Math.Round(MaxWidth / aspect)));
 				}
 				else if(source.Height > MaxHeight)
 				{
-					// A source of 80x300 with max height 75 gives aspect 0.27, so the width is
-					// 75*0.27 = 20.
-					return new Bitmap(source, new Size((int)Math.Round(MaxHeight / (aspect > 1 ? 1/aspect : aspect)), MaxHeight));
+					return new Bitmap(source, new Size((int)Math.Round(MaxHeight * aspect), MaxHeight));
 				}
 				else
 					return source;

@@ -404,9 +404,9 @@ namespace myCoach.pages
             lstSportsBlog[rPos, 4] = new Cell(stentry.notes, null, null);
 
             lstSportsBlog[rPos, 4].Behaviors.Add(bb);
-            if (stentry.Type != StatisticsEntry.EntryType.Image)
+            if (stentry.Type != StatisticsEntry.EntryType.ImageEntry)
             {
-                if (stentry.Type != StatisticsEntry.EntryType.Event) lstSportsBlog[rPos, 2] = new Cell(null, null, null);
+                if (stentry.Type != StatisticsEntry.EntryType.StatsEntry) lstSportsBlog[rPos, 2] = new Cell(null, null, null);
                 // Non-image entries show their value as a float cell.
                 lstSportsBlog[rPos, 2] = new Cell(stentry.value, typeof(float));
                 lstSportsBlog[rPos, 2].Behaviors.Add(bb);

@@ -104,7 +104,7 @@ namespace myCoach.pages
 			
 			//values
 			foreach(CoachLib.StatisticsEntry s in usman.US.statistics)
-				if (myHash==s.userhash && s.Type==CoachLib.StatisticsEntry.EntryType.entry  && s.exercisehash==category.hash)
+				if (myHash==s.userhash && s.Type==CoachLib.StatisticsEntry.EntryType.StatsEntry  && s.exercisehash==category.hash)
 					{
 						// Entries are reduced to whole days, so several results on the same day
 						// share one X value.
@@ -115,7 +115,7 @@ namespace myCoach.pages
 
 			//sets
 			foreach(CoachLib.StatisticsEntry s in usman.US.statistics)
-				if (myHash==s.userhash && s.Type==CoachLib.StatisticsEntry.EntryType.set)
+				if (myHash==s.userhash && s.Type==CoachLib.StatisticsEntry.EntryType.IntervalEntry)
 				{
 					float d1, d2, h;
 					d1=(float)new ZedGraph.XDate(s.dateadded.Year,s.dateadded.Month, s.dateadded.Day);
@@ -141,7 +141,7 @@ namespace myCoach.pages
 			foreach(CoachLib.StatisticsEntry s in usman.US.statistics)
 			if (myHash==s.userhash )
 			{
-				if (s.exercisehash==category.hash && s.Type==CoachLib.StatisticsEntry.EntryType.goal)
+				if (s.exercisehash==category.hash && s.Type==CoachLib.StatisticsEntry.EntryType.GoalEntry)
 				{
 					// A goal is plotted at its target date (dateTo), both as a bar and as the
 					// first point of the dotted goal curve.
@@ -152,7 +152,7 @@ namespace myCoach.pages
 					
 					//add dots when exercised
 					foreach(CoachLib.StatisticsEntry d in usman.US.statistics)
-					if (d.exercisehash==category.hash && d.Type==CoachLib.StatisticsEntry.EntryType.entry )
+					if (d.exercisehash==category.hash && d.Type==CoachLib.StatisticsEntry.EntryType.StatsEntry )
 					if (d.dateadded.AddDays(-3)<s.dateadded || d.dateadded.AddDays(3)>s.dateadded)
 					{
 						// The matched entry's value is placed at the goal's start date, not the
@@ -164,7 +164,7 @@ namespace myCoach.pages
 					}
 
 				}
-				if (s.Type==CoachLib.StatisticsEntry.EntryType.goal && s.dateadded ==DateTime.MinValue && s.exercisehash==category.hash)
+				if (s.Type==CoachLib.StatisticsEntry.EntryType.GoalEntry && s.dateadded ==DateTime.MinValue && s.exercisehash==category.hash)
 				{
 					// Goals with no start date (dateadded == DateTime.MinValue) become a band
 					// across the whole current X range. The X range also comes from the previous
@@ -291,7 +291,7 @@ namespace myCoach.pages
 		{					
 			CoachLib.StatisticsEntry stat = new CoachLib.StatisticsEntry();
 			stat.dateadded = DateTime.Now;
-			stat.Type = CoachLib.StatisticsEntry.EntryType.image;
+			stat.Type = CoachLib.StatisticsEntry.EntryType.ImageEntry;
 			stat.exercisehash = "image";
 			stat.exercisename = gb.GetString("photo");
 			stat.published=true;

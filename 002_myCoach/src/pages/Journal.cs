@@ -249,30 +249,30 @@ namespace myCoach.pages
                     return;
 
 				switch(stEntry.Type) {
-					case StatisticsEntry.EntryType.Image:
+					case StatisticsEntry.EntryType.ImageEntry:
 						lstJournal[newRow, LS_CAT] = new SourceGrid2.Cells.Real.Cell(stEntry.exercisename, null, null);
 						cellModel.BackColor = Color.LightSkyBlue;
 						break;
-					case StatisticsEntry.EntryType.Feeling:
+					case StatisticsEntry.EntryType.StatsEntry:
 						lstJournal[newRow, LS_CAT] = new SourceGrid2.Cells.Real.Cell(stEntry.exercisename, null, null);
 						cellModel.BackColor = Color.LemonChiffon;
 						break;
-					case StatisticsEntry.EntryType.Goal:
+					case StatisticsEntry.EntryType.GoalEntry:
 						lstJournal[newRow, LS_CAT] = new SourceGrid2.Cells.Real.Cell("Goal: "+ stEntry.exercisename, null, null); 
 						cellModel.BackColor = Color.Moccasin;
 						break;
-                    case StatisticsEntry.EntryType.Interval:
+                    case StatisticsEntry.EntryType.IntervalEntry:
                         lstJournal[newRow, LS_CAT] = new SourceGrid2.Cells.Real.Cell("Interval: " + stEntry.exercisename, null, null);
                         cellModel.BackColor = Color.PaleTurquoise;
                         break;
-					case StatisticsEntry.EntryType.Note:
+					case StatisticsEntry.EntryType.NotesEntry:
 						lstJournal[newRow, LS_CAT] = new SourceGrid2.Cells.Real.Cell(stEntry.exercisename, null, null);
 						cellModel.BackColor = Color.LavenderBlush;
 						break;
 				}
 
-				if (stEntry.Type != StatisticsEntry.EntryType.Image) {
-					if (stEntry.Type != StatisticsEntry.EntryType.Note)
+				if (stEntry.Type != StatisticsEntry.EntryType.ImageEntry) {
+					if (stEntry.Type != StatisticsEntry.EntryType.NotesEntry)
 						this.lstJournal[newRow, LS_VALUE] = new SourceGrid2.Cells.Real.Cell(null, null, null);
 					this.lstJournal[newRow, LS_VALUE] = new SourceGrid2.Cells.Real.Cell(stEntry.value, typeof(float));
 					this.lstJournal[newRow, LS_VALUE].Behaviors.Add(click);
@@ -307,7 +307,7 @@ namespace myCoach.pages
 				this.lstJournal.Rows[newRow].Tag = stEntry;
 				
 				this.lstJournal[newRow, LS_ID].Behaviors.Add(click);
-				if (stEntry.Type != StatisticsEntry.EntryType.Image)
+				if (stEntry.Type != StatisticsEntry.EntryType.ImageEntry)
 					this.lstJournal[newRow, LS_VALUE].VisualModel = cellModel;
 				this.lstJournal[newRow, LS_NOTES].VisualModel = cellModel;
 				this.lstJournal[newRow, LS_ENDDATE].VisualModel = cellModel;
@@ -435,7 +435,7 @@ namespace myCoach.pages
 						stEntry.dateTo = DateTime.Now.AddMonths(1);
 						stEntry.userhash = usman.US.Hash;            
 						stEntry.dirty = true;
-						stEntry.Type = StatisticsEntry.EntryType.Goal;
+						stEntry.Type = StatisticsEntry.EntryType.GoalEntry;
 						stEntry.exercisehash = ((Exercise)this.cmbCategory.SelectedItem).hash;
 						stEntry.exercisename = this.cmbCategory.Text;
 						this.usman.US.statistics.Add(stEntry);
@@ -457,7 +457,7 @@ namespace myCoach.pages
 							stEntry.dirty = true;
 							stEntry.path = path;
 							stEntry.notes = fsp.Notes;
-							stEntry.Type = StatisticsEntry.EntryType.Image;
+							stEntry.Type = StatisticsEntry.EntryType.ImageEntry;
 							stEntry.exercisehash = "image";
 							stEntry.exercisename = this.gb.GetString("photo");
 							this.usman.US.statistics.Add(stEntry);
@@ -471,7 +471,7 @@ namespace myCoach.pages
 						stEntry.dateTo = DateTime.Now.AddMonths(1);
 						stEntry.userhash = usman.US.Hash;            
 						stEntry.dirty = true;
-						stEntry.Type = StatisticsEntry.EntryType.Interval;
+						stEntry.Type = StatisticsEntry.EntryType.IntervalEntry;
 						stEntry.exercisehash = ((Exercise)this.cmbCategory.SelectedItem).hash;
 						stEntry.exercisename = this.gb.GetString("interval");
 						this.usman.US.statistics.Add(stEntry);
@@ -483,7 +483,7 @@ namespace myCoach.pages
 						stEntry.dateadded = this.mcJournal.Value;
 						stEntry.userhash = usman.US.Hash;
 						stEntry.dirty = true;
-						stEntry.Type = StatisticsEntry.EntryType.Note;
+						stEntry.Type = StatisticsEntry.EntryType.NotesEntry;
 						stEntry.exercisehash = "notes";
 						stEntry.exercisename = this.gb.GetString("notes");
 						this.usman.US.statistics.Add(stEntry);
@@ -536,7 +536,7 @@ namespace myCoach.pages
 						stEntry.dateadded = this.mcJournal.Value;
 						stEntry.userhash = usman.US.Hash;            
 						stEntry.dirty = true;
-						stEntry.Type = StatisticsEntry.EntryType.Feeling;
+						stEntry.Type = StatisticsEntry.EntryType.StatsEntry;
 						stEntry.exercisehash = ((Exercise)this.cmbCategory.SelectedItem).hash;
 						stEntry.exercisename = this.cmbCategory.Text;
 						this.usman.US.statistics.Add(stEntry);
@@ -557,9 +557,9 @@ namespace myCoach.pages
                 if (s.userhash == userhash) {
                     // Feeling and goal entries count as empty only when value is 0 and both notes
                     // and path are empty strings.
-                    if (s.Type == StatisticsEntry.EntryType.Feeling && s.value == 0 && s.notes == "" && s.path == "")
+                    if (s.Type == StatisticsEntry.EntryType.StatsEntry && s.value == 0 && s.notes == "" && s.path == "")
                         usman.US.statistics.Remove(s);
-                    if (s.Type == StatisticsEntry.EntryType.Goal && s.value == 0 && s.notes == "" && s.path == "")
+                    if (s.Type == StatisticsEntry.EntryType.GoalEntry && s.value == 0 && s.notes == "" && s.path == "")
                         usman.US.statistics.Remove(s);
                 }
             }

@@ -391,14 +391,14 @@ namespace myCoach.pages
 				// Only the current user's items are drawn.
 				if(this.usman.US.Hash==cfi.userhash)
 				{
-					if(cfi.repeat==CoachLib.CalendarRepeatTypes.oneTime)
+					if(cfi.repeat==CoachLib.CalendarRepeatTypes.Once)
 					{
 						if(cfi.StartDate.Month==this.cal.ActiveMonth.Month && cfi.StartDate.Year==this.cal.ActiveMonth.Year)	// check if date is in current month
 						{
 							addCalendarItemToCalendar(cfi,cfi.StartDate);
 						}
 					}
-					if(cfi.repeat==CoachLib.CalendarRepeatTypes.weekly)
+					if(cfi.repeat==CoachLib.CalendarRepeatTypes.Weekly)
 					{
 						// Finds the first day of the month falling on the item's weekday, then
 						// adds it and the three following weeks. A first Monday on the 3rd gives
@@ -418,7 +418,7 @@ namespace myCoach.pages
 							}
 						}
 					}
-					if(cfi.repeat==CoachLib.CalendarRepeatTypes.daily)
+					if(cfi.repeat==CoachLib.CalendarRepeatTypes.Daily)
 					{
 						// Daily items: x is the whole number of repeat periods from StartDate to
 						// the 1st of the shown month. Example: start 3 Oct, every 5 days, November
@@ -593,7 +593,7 @@ namespace myCoach.pages
 									se.dateadded=DateTime.Parse(selectedday);
 									se.exercisehash=ex.hash;
 									se.exercisename=ex.name.ToString();
-									se.Type=CoachLib.StatisticsEntry.EntryType.manual;
+									se.Type=CoachLib.StatisticsEntry.EntryType.StatsEntry;
 									se.userhash=this.usman.US.Hash;
 
 									this.usman.US.statistics.Add(se);
