@@ -1,6 +1,7 @@
 // Stand-in for OpenNETCF.Desktop.Communication (the handheld link over ActiveSync, a device that is
 // not here). The device's file system is the local folder named by the environment variable
-// MYCOACH_DEVICE: the device is present while that folder exists, device paths such as
+// MYCOACH_DEVICE: without that variable there is no ActiveSync and the constructor fails; with it the
+// device is present while that folder exists, device paths such as
 // \myCoach.ini or \myCoach\x map into it, and copies, deletes and checks do the real file work.
 // The connection events are never raised.
 using System;
@@ -33,6 +34,12 @@ namespace OpenNETCF.Desktop.Communication
 		public event RAPIConnectedHandler RAPIConnected;
 		public event RAPIConnectedHandler RAPIDisconnected;
 #pragma warning restore 67
+
+		public RAPI()
+		{
+			if (DeviceRoot == "")
+				throw new InvalidOperationException("ActiveSync is not available");
+		}
 
 		public ActiveSync ActiveSync { get { return activeSync; } }
 
@@ -110,6 +117,7 @@ namespace OpenNETCF.Desktop.Communication
 
 		public void CopyFileFromDevice(string localFile, string remoteFile, bool overwrite)
 		{
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(localFile)));
 			File.Copy(Local(remoteFile), localFile, overwrite);
 		}
 	}

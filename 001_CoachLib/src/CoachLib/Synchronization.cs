@@ -328,7 +328,7 @@ namespace CoachLib
                 UsersettingsManager mainUm = UsersettingsManager.GetInstance();
                 UsersettingsManager mobileUm = new UsersettingsManager();
                 mobileUm.mergeMode = true;
-                mobileUm.openUserSettingsXML(desktopSettingsFile);
+                mobileUm.openUserSettingsXML(mobile_settings);
                 // Only entries flagged deleted or dirty take part. They are matched to desktop
                 // entries by entryHash, and the first match wins.
                 foreach (StatisticsEntry se in mobileUm.mergeUs.statistics)
@@ -389,6 +389,7 @@ namespace CoachLib
                 // The temporary device copy is deleted whether or not the merge found changes.
                 if (File.Exists(mobile_settings))
                     File.Delete(mobile_settings);
+                mainUm.saveUserSettingsXML(desktopSettingsFile);
                     #endregion
 
                 #region RefreshTrainingPlans

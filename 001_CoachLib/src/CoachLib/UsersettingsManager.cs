@@ -35,7 +35,7 @@ namespace CoachLib
 		public bool mergeMode = false;
 		public Usersettings mergeUs = null;
 		/// <summary>
-		/// The file last opened or saved; "" until then.
+		/// The file last opened; "" until then.
 		/// </summary>
 		public string CurrentPath = "";
 
@@ -97,7 +97,7 @@ namespace CoachLib
 		}
 
 		/// <summary>
-		/// Saves to the file last opened or saved; does nothing while there is none.
+		/// Saves to the file last opened; does nothing while there is none.
 		/// </summary>
 		public void saveUserSettingsXML()
 		{
@@ -125,8 +125,6 @@ namespace CoachLib
 					File.Delete(path);
 				File.Move(temp, path);
 			}
-			if (!mergeMode)
-				CurrentPath = path;
 		}
 
 		public string writeDate(DateTime date)
