@@ -42,6 +42,7 @@ namespace myCoach
             this.tbPrint = new System.Windows.Forms.ToolBarButton();
             this.toolBarButtonAbout = new System.Windows.Forms.ToolBarButton();
             this.tbSep1 = new System.Windows.Forms.ToolBarButton();
+            System.Windows.Forms.ToolBarButton tbUpdate = new System.Windows.Forms.ToolBarButton();
             this.ilToolbar = new System.Windows.Forms.ImageList(this.components);
             this.panelTP = new System.Windows.Forms.Panel();
             this.tabControl1 = new System.Windows.Forms.TabControl();
@@ -281,6 +282,7 @@ namespace myCoach
             this.tbSportsBlog,
             this.tbCalorie,
             this.tbPrint,
+            tbUpdate,
             this.toolBarButtonAbout,
             this.tbSep1});
             this.tbMain.ButtonSize = ((System.Drawing.Size)(resources.GetObject("tbMain.ButtonSize")));
@@ -370,6 +372,14 @@ namespace myCoach
             this.tbPrint.Text = resources.GetString("tbPrint.Text");
             this.tbPrint.ToolTipText = resources.GetString("tbPrint.ToolTipText");
             this.tbPrint.Visible = ((bool)(resources.GetObject("tbPrint.Visible")));
+            // 
+            // tbUpdate
+            // 
+            tbUpdate.ImageIndex = ((int)(resources.GetObject("tbUpdate.ImageIndex")));
+            tbUpdate.Style = System.Windows.Forms.ToolBarButtonStyle.ToggleButton;
+            tbUpdate.Tag = "tbUpdate";
+            tbUpdate.Text = resources.GetString("tbUpdate.Text");
+            tbUpdate.ToolTipText = resources.GetString("tbUpdate.ToolTipText");
             // 
             // toolBarButtonAbout
             // 
@@ -1414,6 +1424,7 @@ namespace myCoach
             this.menuItemImport.ShowShortcut = ((bool)(resources.GetObject("menuItemImport.ShowShortcut")));
             this.menuItemImport.Text = resources.GetString("menuItemImport.Text");
             this.menuItemImport.Visible = ((bool)(resources.GetObject("menuItemImport.Visible")));
+            this.menuItemImport.Click += new System.EventHandler(this.btnImport_Click);
             // 
             // menuItemExport
             // 
@@ -1423,6 +1434,7 @@ namespace myCoach
             this.menuItemExport.ShowShortcut = ((bool)(resources.GetObject("menuItemExport.ShowShortcut")));
             this.menuItemExport.Text = resources.GetString("menuItemExport.Text");
             this.menuItemExport.Visible = ((bool)(resources.GetObject("menuItemExport.Visible")));
+            this.menuItemExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
             // menuItem12
             // 
@@ -1595,6 +1607,7 @@ namespace myCoach
             this.menuItemInsGoal.ShowShortcut = ((bool)(resources.GetObject("menuItemInsGoal.ShowShortcut")));
             this.menuItemInsGoal.Text = resources.GetString("menuItemInsGoal.Text");
             this.menuItemInsGoal.Visible = ((bool)(resources.GetObject("menuItemInsGoal.Visible")));
+            this.menuItemInsGoal.Click += new System.EventHandler(this.menuItemInsGoal_Click);
             // 
             // menuItemInsNote
             // 

@@ -134,6 +134,7 @@ namespace myCoach {
 		public void showConfig()
 		{
 			clearMainFrame();
+			if (!m_comboInitF) initCombos();
 			conf.Parent = panelTP;
 		}
 
@@ -208,8 +209,10 @@ namespace myCoach {
 				body.mainForm = this;
 				planEdit.mainForm = this;
 				exercises.mainForm = this;
+				exercises.lstTrainingItems.ContextMenu = cmTrainingPlan;
 				journal.mainForm = this;
 				plans.mainForm = this;
+				printing.mainForm = this;
 				SetGraphicalMenu();				
 				showToday();
 				
@@ -697,7 +700,7 @@ namespace myCoach {
 							exercises.Parent = panelTP;
 						}		
 					}
-					else blog.ShowBlogPage();
+					else showBlog();
 					break;
 			}
 		}
@@ -713,6 +716,12 @@ namespace myCoach {
 
 		private void menuItemDisabled_Click(object sender, System.EventArgs e)
 		{
+			if (exercises.lstTrainingItems.SelectedItems.Count == 1) {
+				CoachLib.Exercise entry = (CoachLib.Exercise)exercises.lstTrainingItems.SelectedItems[0].Tag;
+				entry.disabled = !entry.disabled;
+				coaman.TP.dirty = true;
+				exercises.JumpToExercise(entry);
+			}
 		}
 
 		TrainingMenuItem findMItem(MenuItem toFind)
@@ -769,6 +778,7 @@ namespace myCoach {
 
 		private void cmTrainingPlan_Popup(object sender, System.EventArgs e)
 		{
+			menuItemDisabled.Checked = exercises.lstTrainingItems.SelectedItems.Count == 1 && ((CoachLib.Exercise)exercises.lstTrainingItems.SelectedItems[0].Tag).disabled;
 		}
 
 		private void lstTrainingItems_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -867,7 +877,7 @@ namespace myCoach {
 		/// Blank input passes; any other text must parse as a double, otherwise focus stays in the
 		/// field.
 		/// </summary>
-		private void txtBiceps_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		internal static void txtBiceps_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			TextBox tb = (TextBox) sender;
 

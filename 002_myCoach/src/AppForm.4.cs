@@ -81,7 +81,7 @@ namespace myCoach
 				{
 					// Images are rescaled to 800 by 600 and re-encoded before upload, which keeps
 					// the original file on disk unchanged.
-					byte[] buffer = CoachLib.ImageWorker.ArrayFromImage(CoachLib.ImageWorker.ConvertImage(Image.FromFile(se.path), 800, 600));
+					byte[] buffer = CoachLib.ImageWorker.ArrayFromImage(CoachLib.ImageWorker.ConvertImage(Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(se.path))), 800, 600));
 					
 					// The metadata entry is sent first, so a failed image upload leaves an entry
 					// on the service without its picture.
@@ -316,8 +316,14 @@ namespace myCoach
 
 		private void menuItemInsBodym_Click(object sender, System.EventArgs e)
 		{
-			BodyEntries be = new BodyEntries();
-			be.ShowDialog(this);
+			showBody();
+			body.btnInsertBodyStats_Click(sender, e);
+		}
+
+		private void menuItemInsGoal_Click(object sender, System.EventArgs e)
+		{
+			showJournal();
+			journal.AddGoal();
 		}
 
 		private void menuItemInsCal_Click(object sender, System.EventArgs e)
@@ -328,6 +334,7 @@ namespace myCoach
 			if(ci.ShowDialog(this) == DialogResult.OK)
 			{				
 				usman.US.calendar.Add(ci.calItem);
+				calendar.refreshCalendar();
 			}
 		}
 
@@ -419,6 +426,11 @@ namespace myCoach
 			// Cancelling the new login ends the application, since no user would be signed in.
 			if (l.ShowDialog(this)==DialogResult.Cancel)
 				Application.Exit();
+			else {
+				loadUserTrainingplan(usman.US.lastTPHash);
+				PublishControlsVisibility(usman.US.LoginName != "");
+				showToday();
+			}
 		}
 
 	}

@@ -26,7 +26,7 @@ namespace BlogEngine
                     string s = Path.GetFileNameWithoutExtension(file);
                     string fnImage = path + s + ".jpg";
                     
-                    string sImageArray = ImageWorker.StringFromByteArray(ImageWorker.ArrayFromImage(Image.FromFile(fnImage)));
+                    string sImageArray = ImageWorker.StringFromByteArray(ImageWorker.ArrayFromImage(Image.FromStream(new MemoryStream(File.ReadAllBytes(fnImage)))));
 
                     designs.Add(s);
                     images.Add(sImageArray);

@@ -218,7 +218,7 @@ namespace BlogEngine
                      string[] sLink = link.Split('#');
                      string   up    = "";
                      if (sLink[1].ToLower().StartsWith("http:") || sLink[1].ToLower().StartsWith("https:")) up = sLink[1];
-                     else up = "http:" + "\\" + "\\" + sLink[1];
+                     else up = "http://" + sLink[1];
                      links +=    "<a href=\"" + up + "\" class=\"userLinks\">" + sLink[0] + "</a>" + "<br>";
                   }
                }

@@ -54,13 +54,14 @@ namespace CoachLib
 			{
 				if(File.Exists(filePath))
 				{
-					Image bigImage = Image.FromFile(filePath);
+					// Read and written through streams: GDI+ under Mono can't open paths written with backslashes.
+					Image bigImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(filePath)));
 					// ConvertImage only shrinks, so a picture already within 100x75 is saved
 					// unchanged as its own thumbnail.
 					Image tImage = ConvertImage(bigImage, 100, 75);
 					if(File.Exists(filePath+".thumb")) File.Delete(filePath+".thumb");
 					// The thumbnail sits next to the image as "<path>.thumb".
-					tImage.Save(filePath+".thumb");
+					using (FileStream fs = File.Create(filePath+".thumb")) tImage.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
 					return filePath+".thumb";
 				}
 				else return "";

@@ -125,13 +125,15 @@ namespace CoachLib
 				}
 				return a ;
 			}
+			// Every file adds one source, an empty one when it cannot be read as RSS, because
+			// the news page waits until there are as many sources as files.
 			public void readLocalFeed()
 			{
+				NewsSource ns = new NewsSource();
 				try
 				{
 					if(File.Exists(path))
 					{
-						NewsSource ns = new NewsSource();
 						XmlDocument xmldoc = new XmlDocument();
 						xmldoc.XmlResolver = null;
 						xmldoc.Load(path);
@@ -181,11 +183,14 @@ namespace CoachLib
 									break;
 							}
 						}
-						lock (Destination.NewsSources.SyncRoot)
-							Destination.NewsSources.Add(ns);
 					}
 				}
 				catch{}
+				finally
+				{
+					lock (Destination.NewsSources.SyncRoot)
+						Destination.NewsSources.Add(ns);
+				}
 			}
 			private string ParseHTMLDescription(string html)
 			{

@@ -161,7 +161,7 @@ namespace myCoach.pages
                 case "tbOpenBlog":
                     // The blog is only opened when a login name is set, because the page address
                     // is built from it.
-                    if (usman.US.LoginName != "")  WebPageHandler.OpenPage("http://www.blogsite.example/blog.aspx?login=" + usman.US.LoginName);
+                    if (usman.US.LoginName != "")  WebPageHandler.OpenPage(bsrv.Url.Replace("blogSrv.asmx", "blog.aspx?login=") + usman.US.LoginName);
              
                     break;
                 case "tbBlogDeleteEntry":
@@ -233,7 +233,11 @@ namespace myCoach.pages
                 case "tbBlogLinks":
                     Links lnks = new Links();
                     lnks.LinkCollection = usman.US.Links;
-                    lnks.ShowDialog(this);
+                    if (lnks.ShowDialog(this) == DialogResult.OK)
+                    {
+                        usman.US.Links = lnks.LinkCollection;
+                        bsrv.SetLinks(usman.US.LoginName, usman.US.EncodedPass, usman.US.Links);
+                    }
                     break;
                 case "tbBlogUpdate":
                     // Sends every entry queued in blogDirty to the service, one ModifyEntry call
@@ -424,7 +428,7 @@ namespace myCoach.pages
                     
                     // The thumbnail is scaled to 100 x 75, which is why the row height is set to
                     // 75 and the value column to 100.
-                    imgCellView.Image =  ImageWorker.ConvertImage(System.Drawing.Image.FromFile(path),100,75);
+                    imgCellView.Image =  ImageWorker.ConvertImage(System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(path))),100,75);
                  
                     imgCell.VisualModel = (IVisualModel)imgCellView;
                     lstSportsBlog[rPos, 2] = imgCell;
@@ -453,7 +457,7 @@ namespace myCoach.pages
 
                         if (userHash == stentry.userhash && stentry.published)
                         {
-                           
+                            insertSportsBlogEntry(stentry);
                         }
                     }
                   

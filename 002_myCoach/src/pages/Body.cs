@@ -127,7 +127,7 @@ namespace myCoach.pages
 				if(usernameH==st.userhash)
 				{
 					// no remote stats, because we are in edit mode!
-					if(t>=st.dateadded)
+					if(t>=st.dateadded.Date)
 					{
 						switch(st.exercisehash)
 						{
@@ -246,6 +246,11 @@ namespace myCoach.pages
 
 			if(valueH!="")
 			{
+				CoachLib.Exercise ex=new CoachLib.Exercise();
+				ex.hash=valueH;
+				ex.name.SetResource(gb.GetString(valueH));
+				mainForm.zgraph.Category=ex;
+				mainForm.showGraph();
 			}
 		} // end ViewBodyOnGraph()
 
@@ -296,7 +301,7 @@ namespace myCoach.pages
 
 		#endregion publish button handling
 
-		private void btnInsertBodyStats_Click(object sender, System.EventArgs e)
+		internal void btnInsertBodyStats_Click(object sender, System.EventArgs e)
 		{
 			BodyEntries bodyEntriesDlg=new BodyEntries();
 			// The page is refreshed only when the dialog returns OK, and it then shows the newest

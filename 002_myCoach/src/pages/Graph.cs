@@ -11,7 +11,7 @@ namespace myCoach.pages
 	public class Graph : System.Windows.Forms.UserControl
 	{
 		private System.Windows.Forms.Button btnPublishGraf;
-        private ZedGraph.ZedGraphControl zedgraph;
+        public ZedGraph.ZedGraphControl zedgraph;
         private GDIDB.DBGraphics memGraphics;
         private System.Windows.Forms.Button btnSave;
         private SaveFileDialog saveFileDialog1;
@@ -90,9 +90,9 @@ namespace myCoach.pages
 			this.memGraphics.CreateDoubleBuffer(this.CreateGraphics(), this.zedgraph.Width, this.zedgraph.Height);
 
 			this.zedgraph.GraphPane.CurveList.Clear();
-			this.zedgraph.GraphPane.GraphItemList.Clear();
+			this.zedgraph.GraphPane.GraphObjList.Clear();
 
-			this.zedgraph.GraphPane.YAxis.Min=0;
+			this.zedgraph.GraphPane.YAxis.Scale.Min=0;
 			
 			// The pane is cleared and the Y minimum is reset before the null check, so setting
 			// Category to null leaves an empty chart rather than the previous exercise's curves.
@@ -124,18 +124,18 @@ namespace myCoach.pages
 					// AxisChange, because this run's curves are added only further down. For
 					// example, Min 0 and Max 50 give h = 5, so the period box sits between 5 and
 					// 10 on the Y axis.
-					h=(float)(this.zedgraph.GraphPane.YAxis.Max-this.zedgraph.GraphPane.YAxis.Min)/10;
+					h=(float)(this.zedgraph.GraphPane.YAxis.Scale.Max-this.zedgraph.GraphPane.YAxis.Scale.Min)/10;
 					
-					ZedGraph.TextItem t=new ZedGraph.TextItem(s.exercisename, d1, (float)(this.zedgraph.GraphPane.YAxis.Min+h), ZedGraph.CoordType.AxisXYScale, ZedGraph.AlignH.Left, ZedGraph.AlignV.Top );
+					ZedGraph.TextObj t=new ZedGraph.TextObj(s.exercisename, d1, (float)(this.zedgraph.GraphPane.YAxis.Scale.Min+h), ZedGraph.CoordType.AxisXYScale, ZedGraph.AlignH.Left, ZedGraph.AlignV.Top );
 					t.FontSpec.Border.IsVisible=false;
-					this.zedgraph.GraphPane.GraphItemList.Add(t);
+					this.zedgraph.GraphPane.GraphObjList.Add(t);
 					
-					ZedGraph.BoxItem bs=new ZedGraph.BoxItem(new System.Drawing.RectangleF(d1,(float)(this.zedgraph.GraphPane.YAxis.Min+h), Math.Abs(d2-d1),h), System.Drawing.Color.Black, System.Drawing.Color.Empty);
+					ZedGraph.BoxObj bs=new ZedGraph.BoxObj(d1,(float)(this.zedgraph.GraphPane.YAxis.Scale.Min+h), Math.Abs(d2-d1),h, System.Drawing.Color.Black, System.Drawing.Color.Empty);
 					
-					this.zedgraph.GraphPane.GraphItemList.Add(bs);
-					bs.ZOrder=ZedGraph.ZOrder.C_BehindAxisBorder;
+					this.zedgraph.GraphPane.GraphObjList.Add(bs);
+					bs.ZOrder=ZedGraph.ZOrder.C_BehindChartBorder;
 
-					this.zedgraph.GraphPane.GraphItemList.Add(bs);
+					this.zedgraph.GraphPane.GraphObjList.Add(bs);
 				}				
 			//goal & measurement			
 			foreach(CoachLib.StatisticsEntry s in usman.US.statistics)
@@ -170,15 +170,15 @@ namespace myCoach.pages
 					// across the whole current X range. The X range also comes from the previous
 					// scaling. With h = 5 and a goal value of 30, the band's top edge is at 32.5
 					// and it is 2.5 high.
-					float h=(float)(this.zedgraph.GraphPane.YAxis.Max-this.zedgraph.GraphPane.YAxis.Min)/10;					
-					ZedGraph.BoxItem goalBox=new ZedGraph.BoxItem(new System.Drawing.RectangleF((float)this.zedgraph.GraphPane.XAxis.Min,s.value+h/2,(float)(this.zedgraph.GraphPane.XAxis.Max-this.zedgraph.GraphPane.XAxis.Min),h/2), System.Drawing.Color.Empty, System.Drawing.Color.FromArgb(225,245,225));					
+					float h=(float)(this.zedgraph.GraphPane.YAxis.Scale.Max-this.zedgraph.GraphPane.YAxis.Scale.Min)/10;					
+					ZedGraph.BoxObj goalBox=new ZedGraph.BoxObj((float)this.zedgraph.GraphPane.XAxis.Scale.Min,s.value+h/2,(float)(this.zedgraph.GraphPane.XAxis.Scale.Max-this.zedgraph.GraphPane.XAxis.Scale.Min),h/2, System.Drawing.Color.Empty, System.Drawing.Color.FromArgb(225,245,225));					
 					goalBox.Location.CoordinateFrame= ZedGraph.CoordType.AxisXYScale;
 					goalBox.Location.AlignH=ZedGraph.AlignH.Left;
 					goalBox.Location.AlignV=ZedGraph.AlignV.Top;					
-					goalBox.ZOrder=ZedGraph.ZOrder.C_BehindAxisBorder;					
-					this.zedgraph.GraphPane.GraphItemList.Add(goalBox);
+					goalBox.ZOrder=ZedGraph.ZOrder.C_BehindChartBorder;					
+					this.zedgraph.GraphPane.GraphObjList.Add(goalBox);
 
-					ZedGraph.TextItem gt=new ZedGraph.TextItem( gb.GetString("goal"),(float)this.zedgraph.GraphPane.XAxis.Max,s.value+h/2);
+					ZedGraph.TextObj gt=new ZedGraph.TextObj( gb.GetString("goal"),(float)this.zedgraph.GraphPane.XAxis.Scale.Max,s.value+h/2);
 					gt.Location.CoordinateFrame= ZedGraph.CoordType.AxisXYScale;
 					gt.Location.AlignH=ZedGraph.AlignH.Right;
 					gt.Location.AlignV=ZedGraph.AlignV.Top;					
@@ -186,7 +186,7 @@ namespace myCoach.pages
 					gt.FontSpec.IsBold=false;
 					gt.FontSpec.Fill.IsVisible=false;
 					gt.FontSpec.Border.IsVisible=false;					
-					this.zedgraph.GraphPane.GraphItemList.Add(gt);
+					this.zedgraph.GraphPane.GraphObjList.Add(gt);
 				}
 			}
 
@@ -210,13 +210,13 @@ namespace myCoach.pages
 			myCurve2.Line.SmoothTension=0.1f;
 
 
-			this.zedgraph.GraphPane.Title = category.name.ToString();
+			this.zedgraph.GraphPane.Title.Text = category.name.ToString();
 			this.zedgraph.GraphPane.XAxis.Type = ZedGraph.AxisType.Date;
-			this.zedgraph.GraphPane.XAxis.ScaleFormat ="yyyy-MMM-dd";
-			this.zedgraph.GraphPane.XAxis.Title = gb.GetString("date");
-			this.zedgraph.GraphPane.YAxis.Title = category.name.ToString();			
-			this.zedgraph.GraphPane.AxisFill=new ZedGraph.Fill(System.Drawing.Color.White, System.Drawing.Color.FromArgb(255,255,220), 90.0f);
-			this.zedgraph.GraphPane.PaneFill=new ZedGraph.Fill(System.Drawing.Color.FromArgb(250,250,255));
+			this.zedgraph.GraphPane.XAxis.Scale.Format ="yyyy-MMM-dd";
+			this.zedgraph.GraphPane.XAxis.Title.Text = gb.GetString("date");
+			this.zedgraph.GraphPane.YAxis.Title.Text = category.name.ToString();			
+			this.zedgraph.GraphPane.Chart.Fill=new ZedGraph.Fill(System.Drawing.Color.White, System.Drawing.Color.FromArgb(255,255,220), 90.0f);
+			this.zedgraph.GraphPane.Fill=new ZedGraph.Fill(System.Drawing.Color.FromArgb(250,250,255));
 			// AxisChange runs after all curves are added, so the scale fits this exercise's data.
 			// That scale is also what the next redraw uses to size its boxes.
 			this.zedgraph.GraphPane.AxisChange(this.CreateGraphics());			
@@ -248,7 +248,7 @@ namespace myCoach.pages
             this.btnPublishGraf.TabIndex = 12;
             this.btnPublishGraf.Text = "blog!";
             this.btnPublishGraf.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.btnPublishGraf.Click += new System.EventHandler(this.btnPublishGraf_Click_1);
+            this.btnPublishGraf.Click += new System.EventHandler(this.btnPublishGraf_Click);
             // 
             // zedgraph
             // 
@@ -271,7 +271,7 @@ namespace myCoach.pages
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(88, 23);
             this.btnSave.TabIndex = 12;
-            this.btnSave.Text = "Kép mentése";
+            this.btnSave.Text = "Save picture";
             this.btnSave.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
@@ -295,11 +295,13 @@ namespace myCoach.pages
 			stat.exercisehash = "image";
 			stat.exercisename = gb.GetString("photo");
 			stat.published=true;
+			stat.path=stat.entryHash+".jpg";
+			myCoach.myCoachBlogService.blogSrv bs=new myCoach.myCoachBlogService.blogSrv();
 			// Any failure while creating the entry or uploading the file is shown to the user with
 			// the exception message instead of being raised further.
 			try
 			{
-				BlogEngine.BlogManager.AddEntry(	
+				bs.AddEntry(	
 					usman.US.LoginName, 
 					usman.US.EncodedPass, 
 					usman.writeDate(stat.dateadded), 
@@ -317,8 +319,8 @@ namespace myCoach.pages
 						
 				// The published picture is always rescaled to 800x600, whatever size the chart has
 				// on screen.
-				byte [] buffer = CoachLib.ImageWorker.ArrayFromImage( CoachLib.ImageWorker.ConvertImage( zedgraph.GraphPane.Image,800,600));
-				BlogEngine.BlogManager.UploadFile(usman.US.LoginName, usman.US.EncodedPass, buffer, System.IO.Path.GetFileName(stat.path));
+				byte [] buffer = CoachLib.ImageWorker.ArrayFromImage( CoachLib.ImageWorker.ConvertImage( zedgraph.GetImage(),800,600));
+				bs.UploadFile(usman.US.LoginName, usman.US.EncodedPass, buffer, System.IO.Path.GetFileName(stat.path));
 				
 				System.Windows.Forms.MessageBox.Show(this,gb.GetString("published"),"myCoach",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Information);
 			}
@@ -360,13 +362,9 @@ namespace myCoach.pages
             this.saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
             if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                          this.zedgraph.Image.Save(this.saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                          this.zedgraph.GetImage().Save(this.saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
             }
 
-        }
-
-        private void btnPublishGraf_Click_1(object sender, System.EventArgs e)
-        {
         }
 	}
 }

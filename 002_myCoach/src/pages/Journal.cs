@@ -28,7 +28,7 @@ namespace myCoach.pages
         const int LS_DATE = 1;
         const int LS_VALUE = 2;
         const int LS_ENDDATE = 3;
-        const int LS_NOTES = 4;
+        internal const int LS_NOTES = 4;
         const int LS_ID = 5;
         #endregion
         private System.Windows.Forms.ToolBar tbJournalToolbar;
@@ -290,7 +290,7 @@ namespace myCoach.pages
 						SourceGrid2.VisualModels.Common img = new SourceGrid2.VisualModels.Common(false);
 						// The thumbnail is scaled to 100x75. The row height and value column width
 						// below are set to match.
-						img.Image = ImageWorker.ConvertImage(Bitmap.FromFile(thumbpath), 100, 75);
+						img.Image = ImageWorker.ConvertImage(Image.FromStream(new MemoryStream(File.ReadAllBytes(thumbpath))), 100, 75);
 						cell.VisualModel = img;
 						this.lstJournal[newRow, LS_VALUE] = cell;
 						this.lstJournal[newRow, LS_VALUE].Behaviors.Add(click);
@@ -412,12 +412,14 @@ namespace myCoach.pages
 			}
 			if (index > -1) {
 				usman.US.statistics[index] = s;
-                // Only the Journal grid is rebuilt, and it is rebuilt in the by-date layout.
                 if (gridid == GridID.Journal)
-                    this.listJournalItems();
+                    this.RefreshView();
 			}
 		}
 		#endregion
+		public void AddGoal() {
+			this.tbJournalToolbar_ButtonClick(this.tbJournalToolbar, new ToolBarButtonClickEventArgs(this.tbJournalAddGoal));
+		}
         private void tbJournalToolbar_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e)
         {
 			if (e != null && e.Button.Tag != null) {
@@ -522,8 +524,7 @@ namespace myCoach.pages
                                             usman.US.statistics.RemoveAt(index);
                                     }
                                 }
-                                // The grid is rebuilt in the by-date layout after deleting.
-                                this.listJournalItems();
+                                this.RefreshView();
 							}
 						}
 						break;

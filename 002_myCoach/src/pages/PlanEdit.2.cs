@@ -1553,6 +1553,7 @@ namespace myCoach.pages
 			this.tvEditTp.Visible = ((bool)(resources.GetObject("tvEditTp.Visible")));
 			this.tvEditTp.DragOver += new System.Windows.Forms.DragEventHandler(this.tvEditTp_DragOver);
 			this.tvEditTp.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvEditTp_AfterSelect);
+			this.tvEditTp.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.tvEditTp_AfterLabelEdit);
 			this.tvEditTp.DragDrop += new System.Windows.Forms.DragEventHandler(this.tvEditTp_DragDrop);
 			// 
 			// cmTPEdit

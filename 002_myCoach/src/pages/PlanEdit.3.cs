@@ -30,6 +30,16 @@ namespace myCoach.pages
             }
         }
 
+        // The renamed plan, training or exercise takes the new name, and the edit page of a
+        // selected node shows it, so later field edits do not write the old name back.
+        private void tvEditTp_AfterLabelEdit(object sender, NodeLabelEditEventArgs e) {
+            if (e.Label == null) return;
+            if (e.Node.Tag is CoachLib.TrainingPlan) ((CoachLib.TrainingPlan)e.Node.Tag).name.SetResource(e.Label);
+            if (e.Node.Tag is CoachLib.Training) ((CoachLib.Training)e.Node.Tag).name.SetResource(e.Label);
+            if (e.Node.Tag is CoachLib.Exercise) ((CoachLib.Exercise)e.Node.Tag).name.SetResource(e.Label);
+            if (e.Node == tvEditTp.SelectedNode) tvEditTp_AfterSelect(tvEditTp, new TreeViewEventArgs(e.Node));
+        }
+
         private void muDeleteTraining_Click(object sender, EventArgs e) {
             deleteEditTpItem();
         }

@@ -245,7 +245,7 @@ namespace myCoach.pages
 				saveFileDlg.FileName = IO.Path.GetFileName(tp.clientPath);
 
 				if (saveFileDlg.ShowDialog(this) == DialogResult.OK)
-					IO.File.Copy(tp.clientPath,saveFileDlg.FileName);
+					IO.File.Copy(tp.clientPath,saveFileDlg.FileName,true);
 			}
 		}
 

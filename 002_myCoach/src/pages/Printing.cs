@@ -25,6 +25,7 @@ namespace myCoach.pages
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 		private UsersettingsManager usman = null;
+		public AppForm mainForm = null;
 
 		public Printing()
 		{
@@ -39,7 +40,7 @@ namespace myCoach.pages
 				PrintTypes pt1 = new PrintTypes(PrintType.stat, "Graph");
 				PrintTypes pt2 = new PrintTypes(PrintType.trainingplan, "Training plan");
 				PrintTypes pt3 = new PrintTypes(PrintType.pockettp, "Pocket training plan");
-				PrintTypes pt4 = new PrintTypes(PrintType.datagrid, "Data grid and stastics");
+				PrintTypes pt4 = new PrintTypes(PrintType.datagrid, "Data grid and statistics");
 			
 				cmbPrint.Items.Add(pt1);
 				cmbPrint.Items.Add(pt2);
@@ -216,13 +217,23 @@ namespace myCoach.pages
 		}
 		#endregion
 
+		private Report CreateReport()
+		{
+			return new Report(((PrintTypes)cmbPrint.SelectedItem).ptype, mainForm.zgraph.zedgraph.GetImage(), CoachManager.GetInstance().TP, usman.US);
+		}
+
 		private void btnPrintPreview_Click(object sender, System.EventArgs e)
 		{
-			
+			PrintPreviewDialog dlg = new PrintPreviewDialog();
+			dlg.Document = CreateReport();
+			dlg.ShowDialog(this);
 		}
 
 		private void btnPrintNow_Click(object sender, System.EventArgs e)
 		{
+			PrintDialog dlg = new PrintDialog();
+			dlg.Document = CreateReport();
+			if (dlg.ShowDialog(this) == DialogResult.OK) dlg.Document.Print();
 		}
 
 		private void cmbPrint_SelectedIndexChanged(object sender, System.EventArgs e)

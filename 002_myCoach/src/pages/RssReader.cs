@@ -183,6 +183,8 @@ namespace myCoach.pages
 		{
 			if (lstNews.RowsCount > 0) lstNews.Rows.RemoveRange(0, lstNews.RowsCount);
 			NewsManager nm = NewsManager.GetInstance();
+			// Without refreshOnly the feeds are read again from news\, e.g. after a download.
+			if (!refreshOnly) nm.NewsSources.Clear();
 			showNews();
 		}
 
@@ -207,6 +209,8 @@ namespace myCoach.pages
 			lstNews.Rows[lstNews.RowsCount - 1].Height = 100;
 			lstNews.Rows[lstNews.RowsCount - 1].Tag = ns;
 			int i = 0;
+			// A collapsed source shows its header row only.
+			if (ns.Expanded)
 			foreach (NewsArticle na in ns.Articles)
 			{
 				lstNews.Rows.Insert(lstNews.RowsCount);

@@ -124,7 +124,7 @@ namespace myCoach.pages
 			this.cal.Header.TextColor = System.Drawing.Color.White;
 			this.cal.ImageList = this.ilCalendar;
 			this.cal.Location = ((System.Drawing.Point)(resources.GetObject("cal.Location")));
-			this.cal.MaxDate = new System.DateTime(2015, 10, 16, 17, 41, 40, 750);
+			this.cal.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
 			this.cal.MinDate = new System.DateTime(1995, 10, 16, 17, 41, 40, 750);
 			this.cal.Month.Colors.Background = System.Drawing.Color.WhiteSmoke;
 			this.cal.Month.Colors.FocusDate = System.Drawing.Color.Black;
@@ -401,8 +401,8 @@ namespace myCoach.pages
 					if(cfi.repeat==CoachLib.CalendarRepeatTypes.Weekly)
 					{
 						// Finds the first day of the month falling on the item's weekday, then
-						// adds it and the three following weeks. A first Monday on the 3rd gives
-						// the 3rd, 10th, 17th and 24th.
+						// adds it and the four following weeks. A first Monday on the 3rd gives
+						// the 3rd, 10th, 17th, 24th and 31st.
 						for(int i=1;i<8;i++)
 						{
 							DateTime date=new DateTime(this.cal.ActiveMonth.Year,this.cal.ActiveMonth.Month,i);
@@ -413,6 +413,7 @@ namespace myCoach.pages
 								addCalendarItemToCalendar(cfi,date.AddDays(7));
 								addCalendarItemToCalendar(cfi,date.AddDays(14));
 								addCalendarItemToCalendar(cfi,date.AddDays(21));
+								addCalendarItemToCalendar(cfi,date.AddDays(28));
 							
 								break;
 							}
@@ -422,11 +423,12 @@ namespace myCoach.pages
 					{
 						// Daily items: x is the whole number of repeat periods from StartDate to
 						// the 1st of the shown month. Example: start 3 Oct, every 5 days, November
-						// shown: 29 days give x=5, so startdate is 28 Oct. A repeatDays of zero
+						// shown: 29 days give x=5, so startdate is 28 Oct. Before StartDate x is 0,
+						// so no date earlier than the start is drawn. A repeatDays of zero
 						// throws DivideByZeroException.
 						DateTime checkdate=new DateTime(this.cal.ActiveMonth.Year,this.cal.ActiveMonth.Month,1);
 						TimeSpan ts=checkdate.Subtract(cfi.StartDate);
-						int x=Convert.ToInt32(ts.Days/cfi.repeatDays);
+						int x=Math.Max(0,ts.Days/cfi.repeatDays);
 						DateTime startdate=cfi.StartDate.AddDays(x*cfi.repeatDays);
 
 						// 31/repeatDays+1 dates cover a full month from startdate. Every 5 days

@@ -1,0 +1,139 @@
+namespace myCoach
+{
+	using System;
+	using System.Collections;
+	using System.IO;
+	using System.Windows.Forms;
+	using CoachLib;
+
+	/// <summary>
+	/// Lists the users under Users\ and, after the password check, saves the user signed in so far
+	/// and loads the chosen one into the shared UsersettingsManager.
+	/// </summary>
+	public class Login : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Label lblUser;
+		private System.Windows.Forms.Label lblPassword;
+		private System.Windows.Forms.ListBox lstUsers;
+		private System.Windows.Forms.TextBox txtPassword;
+		private System.Windows.Forms.Button btnOK;
+		private System.Windows.Forms.Button btnCancel;
+
+		private UsersettingsManager usman = UsersettingsManager.GetInstance();
+		private ArrayList paths = new ArrayList();
+
+		public Login()
+		{
+			InitializeComponent();
+			string folder = Path.Combine(Application.StartupPath, "Users");
+			if (Directory.Exists(folder))
+				foreach (string dir in Directory.GetDirectories(folder)) {
+					string file = Path.Combine(dir, "userdata.mycoach");
+					if (!File.Exists(file)) continue;
+					UsersettingsManager m = new UsersettingsManager();
+					try {
+						m.openUserSettingsXML(file);
+					} catch (Exception) {
+						continue;
+					}
+					lstUsers.Items.Add(m.US);
+					paths.Add(file);
+				}
+			if (lstUsers.Items.Count > 0) lstUsers.SelectedIndex = 0;
+		}
+
+		private void InitializeComponent()
+		{
+			this.lblUser = new System.Windows.Forms.Label();
+			this.lblPassword = new System.Windows.Forms.Label();
+			this.lstUsers = new System.Windows.Forms.ListBox();
+			this.txtPassword = new System.Windows.Forms.TextBox();
+			this.btnOK = new System.Windows.Forms.Button();
+			this.btnCancel = new System.Windows.Forms.Button();
+			this.SuspendLayout();
+			// 
+			// lblUser
+			// 
+			this.lblUser.Location = new System.Drawing.Point(16, 12);
+			this.lblUser.Name = "lblUser";
+			this.lblUser.Size = new System.Drawing.Size(248, 20);
+			this.lblUser.Text = "User:";
+			// 
+			// lstUsers
+			// 
+			this.lstUsers.Location = new System.Drawing.Point(16, 36);
+			this.lstUsers.Name = "lstUsers";
+			this.lstUsers.Size = new System.Drawing.Size(248, 108);
+			this.lstUsers.TabIndex = 0;
+			// 
+			// lblPassword
+			// 
+			this.lblPassword.Location = new System.Drawing.Point(16, 156);
+			this.lblPassword.Name = "lblPassword";
+			this.lblPassword.Size = new System.Drawing.Size(248, 20);
+			this.lblPassword.Text = "Password:";
+			// 
+			// txtPassword
+			// 
+			this.txtPassword.Location = new System.Drawing.Point(16, 180);
+			this.txtPassword.Name = "txtPassword";
+			this.txtPassword.PasswordChar = '*';
+			this.txtPassword.Size = new System.Drawing.Size(248, 20);
+			this.txtPassword.TabIndex = 1;
+			// 
+			// btnOK
+			// 
+			this.btnOK.Location = new System.Drawing.Point(108, 216);
+			this.btnOK.Name = "btnOK";
+			this.btnOK.Size = new System.Drawing.Size(75, 24);
+			this.btnOK.TabIndex = 2;
+			this.btnOK.Text = "OK";
+			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+			// 
+			// btnCancel
+			// 
+			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.btnCancel.Location = new System.Drawing.Point(189, 216);
+			this.btnCancel.Name = "btnCancel";
+			this.btnCancel.Size = new System.Drawing.Size(75, 24);
+			this.btnCancel.TabIndex = 3;
+			this.btnCancel.Text = "Cancel";
+			// 
+			// Login
+			// 
+			this.AcceptButton = this.btnOK;
+			this.CancelButton = this.btnCancel;
+			this.ClientSize = new System.Drawing.Size(280, 254);
+			this.Controls.Add(this.lblUser);
+			this.Controls.Add(this.lstUsers);
+			this.Controls.Add(this.lblPassword);
+			this.Controls.Add(this.txtPassword);
+			this.Controls.Add(this.btnOK);
+			this.Controls.Add(this.btnCancel);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "Login";
+			this.ShowInTaskbar = false;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "myCoach login";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			if (lstUsers.SelectedIndex < 0) return;
+			Usersettings us = (Usersettings)lstUsers.SelectedItem;
+			if (Usersettings.encodePass(txtPassword.Text) != us.EncodedPassGUI) {
+				MessageBox.Show(this, "Wrong password.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				txtPassword.SelectAll();
+				txtPassword.Focus();
+				return;
+			}
+			usman.saveUserSettingsXML();
+			usman.openUserSettingsXML((string)paths[lstUsers.SelectedIndex]);
+			DialogResult = DialogResult.OK;
+		}
+	}
+}

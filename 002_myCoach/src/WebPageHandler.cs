@@ -1,0 +1,18 @@
+namespace myCoach
+{
+	using System;
+
+	public class WebPageHandler
+	{
+		/// <summary>
+		/// Opens the address in the browser; a failure to start one is ignored.
+		/// </summary>
+		public static void OpenPage(string url)
+		{
+			try {
+				System.Diagnostics.Process.Start(url);
+			} catch (Exception) {
+			}
+		}
+	}
+}
