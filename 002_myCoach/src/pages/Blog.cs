@@ -535,13 +535,13 @@ namespace myCoach.pages
             this.tbOpenBlog,
             this.tbSep11,
             this.tbBlogDeleteEntry});
-            this.tbSportsBlogMenu.ButtonSize = new System.Drawing.Size(23, 22);
             this.tbSportsBlogMenu.DropDownArrows = true;
             this.tbSportsBlogMenu.ImageList = this.ilBlog;
             this.tbSportsBlogMenu.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.tbSportsBlogMenu.Location = new System.Drawing.Point(0, 0);
             this.tbSportsBlogMenu.Name = "tbSportsBlogMenu";
             this.tbSportsBlogMenu.ShowToolTips = true;
+            this.tbSportsBlogMenu.TextAlign = System.Windows.Forms.ToolBarTextAlign.Right;
             this.tbSportsBlogMenu.Size = new System.Drawing.Size(504, 34);
             this.tbSportsBlogMenu.TabIndex = 2;
             this.tbSportsBlogMenu.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.tbSportsBlogMenu_ButtonClick);
@@ -550,30 +550,35 @@ namespace myCoach.pages
             // 
             this.tbBlogDesign.ImageIndex = 4;
             this.tbBlogDesign.Tag = "tbBlogDesign";
+            this.tbBlogDesign.Text = "Design";
             this.tbBlogDesign.ToolTipText = "Select a blog design...";
             // 
             // tbBlogIntroduction
             // 
             this.tbBlogIntroduction.ImageIndex = 3;
             this.tbBlogIntroduction.Tag = "tbBlogIntroduction";
+            this.tbBlogIntroduction.Text = "Introduction";
             this.tbBlogIntroduction.ToolTipText = "Set the user information";
             // 
             // tbBlogLinks
             // 
             this.tbBlogLinks.ImageIndex = 2;
             this.tbBlogLinks.Tag = "tbBlogLinks";
+            this.tbBlogLinks.Text = "Links";
             this.tbBlogLinks.ToolTipText = "Manage your links";
             // 
             // tbBlogUpdate
             // 
             this.tbBlogUpdate.ImageIndex = 0;
             this.tbBlogUpdate.Tag = "tbBlogUpdate";
+            this.tbBlogUpdate.Text = "Commit changes";
             this.tbBlogUpdate.ToolTipText = "Commit your changes to the blog";
             // 
             // tbOpenBlog
             // 
             this.tbOpenBlog.ImageIndex = 5;
             this.tbOpenBlog.Tag = "tbOpenBlog";
+            this.tbOpenBlog.Text = "Open blog";
             this.tbOpenBlog.ToolTipText = "Open Blog in browser";
             // 
             // tbSep11
@@ -584,6 +589,7 @@ namespace myCoach.pages
             // 
             this.tbBlogDeleteEntry.ImageIndex = 1;
             this.tbBlogDeleteEntry.Tag = "tbBlogDeleteEntry";
+            this.tbBlogDeleteEntry.Text = "Delete";
             this.tbBlogDeleteEntry.ToolTipText = "Delete the selected blog entry";
             // 
             // ilBlog
@@ -595,7 +601,7 @@ namespace myCoach.pages
             // label1
             // 
             this.label1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.label1.Location = new System.Drawing.Point(200, 8);
+            this.label1.Location = new System.Drawing.Point(470, 8);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(216, 16);
             this.label1.TabIndex = 4;
