@@ -1,0 +1,177 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using BlogEngine;
+using CoachLib;
+using Xunit;
+
+namespace myCoach.Tests
+{
+	/// <summary>
+	/// The blog service's jobs through BlogManager on a copy of the web folder as Config.ROOT, the page
+	/// blog.aspx renders, and one round trip from the program's proxy to a BlogHost.
+	/// </summary>
+	public class BlogTests : IDisposable
+	{
+		private readonly string root = Path.Combine(Path.GetTempPath(), "myc-blog-" + Guid.NewGuid().ToString("N"));
+		private static readonly UsersettingsManager dates = new UsersettingsManager();
+
+		// Config.ROOT is set here, before any test method touches TemplateManager: its templates
+		// read ROOT once, when the type is first used.
+		public BlogTests()
+		{
+			Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "web"), root);
+			Config.ROOT = root;
+		}
+
+		public void Dispose()
+		{
+			Directory.Delete(root, true);
+		}
+
+		private static void Copy(string from, string to)
+		{
+			Directory.CreateDirectory(to);
+			foreach (string f in Directory.GetFiles(from))
+				File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
+			foreach (string d in Directory.GetDirectories(from))
+				Copy(d, Path.Combine(to, Path.GetFileName(d)));
+		}
+
+		private static string Add(string login, string hash, StatisticsEntry.EntryType type, string name, float value, string notes, string path)
+		{
+			return BlogManager.AddEntry(login, "pw", dates.writeDate(new DateTime(2026, 5, 1, 8, 0, 0)), dates.writeDate(DateTime.MinValue), false,
+				hash, name.ToLower(), name, notes, path, true, type.ToString(), "user", value);
+		}
+
+		private UsersettingsManager Blog(string login)
+		{
+			UsersettingsManager us = new UsersettingsManager();
+			us.openUserSettingsXML(Path.Combine(root, "blogs", login, "userdata.mycoach"));
+			return us;
+		}
+
+		[Fact]
+		public void CreateBlogOnceOnlyAndOnlyInsideBlogs()
+		{
+			Assert.Equal("", BlogManager.CreateBlog("anna", "pw", "en-US"));
+			Assert.Equal("loginExists", BlogManager.CreateBlog("anna", "other", "en-US"));
+			Assert.Equal("accDenied", BlogManager.CreateBlog("..", "pw", "en-US"));
+			Assert.Equal("accDenied", BlogManager.CreateBlog("../outside", "pw", "en-US"));
+			Assert.False(Directory.Exists(Path.Combine(root, "outside")));
+			Assert.True(BlogManager.ValidateAccess("anna", "pw"));
+			Assert.False(BlogManager.ValidateAccess("anna", "other"));
+			Assert.Equal("anna", Blog("anna").US.LoginName);
+		}
+
+		[Fact]
+		public void EntriesAreAddedModifiedAndDeletedWithTheRightPassword()
+		{
+			BlogManager.CreateBlog("bob", "pw", "en-US");
+			Add("bob", "e1", StatisticsEntry.EntryType.StatsEntry, "Weight", 75f, "", "");
+			Add("bob", "e2", StatisticsEntry.EntryType.NotesEntry, "Notes", 0f, "easy day", "");
+			Assert.Equal("accDenied", BlogManager.DeleteEntry("bob", "wrong", "e2"));
+
+			Assert.Equal("", BlogManager.ModifyEntry("bob", "pw", dates.writeDate(new DateTime(2026, 5, 1)), dates.writeDate(DateTime.MinValue), false,
+				"e1", "weight", "Weight", "after run", "", true, "StatsEntry", "user", 74f));
+			Assert.Equal("", BlogManager.DeleteEntry("bob", "pw", "e2"));
+
+			UsersettingsManager us = Blog("bob");
+			Assert.Single(us.US.statistics);
+			StatisticsEntry se = (StatisticsEntry)us.US.statistics[0];
+			Assert.Equal(74f, se.value);
+			Assert.Equal("after run", se.notes);
+			Assert.Equal(new DateTime(2026, 5, 1), se.dateadded);
+		}
+
+		[Fact]
+		public void UploadStoresTheFileUnderItsNameOnly()
+		{
+			BlogManager.CreateBlog("cleo", "pw", "en-US");
+			Assert.Equal("", BlogManager.UploadFile("cleo", "pw", new byte[] { 1, 2, 3 }, "C:\\pictures\\run.jpg"));
+			Assert.Equal("noFilename", BlogManager.UploadFile("cleo", "pw", new byte[] { 1 }, ""));
+			Assert.Equal("accDenied", BlogManager.UploadFile("cleo", "wrong", new byte[] { 1 }, "x.jpg"));
+			Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(root, "blogs", "cleo", "files", "run.jpg")));
+		}
+
+		[Fact]
+		public void DesignIntroductionAndLinksAreStored()
+		{
+			BlogManager.CreateBlog("dora", "pw", "en-US");
+			Assert.Equal("", BlogManager.SetDesign("dora", "pw", "forest"));
+			Assert.Equal("", BlogManager.SetUserInfo("dora", "pw", "I run."));
+			Assert.Equal("", BlogManager.SetLinks("dora", "pw", "Club#club.example.org~"));
+			Assert.Equal("accDenied", BlogManager.SetDesign("dora", "wrong", "california"));
+			UsersettingsManager us = Blog("dora");
+			Assert.Equal("forest", us.US.Design);
+			Assert.Equal("I run.", us.US.Introduction);
+			Assert.Equal("Club#club.example.org~", us.US.Links);
+		}
+
+		[Fact]
+		public void JournalPageShowsResultsNoteImageLinksAndDesign()
+		{
+			BlogManager.CreateBlog("emil", "pw", "en-US");
+			Add("emil", "e1", StatisticsEntry.EntryType.StatsEntry, "Weight", 75.5f, "", "");
+			Add("emil", "e2", StatisticsEntry.EntryType.NotesEntry, "Notes", 0f, "Felt strong", "");
+			Add("emil", "e3", StatisticsEntry.EntryType.ImageEntry, "Photo", 0f, "Morning run", "C:\\data\\AB12.jpg");
+			BlogManager.SetDesign("emil", "pw", "forest");
+			BlogManager.SetLinks("emil", "pw", "Club#club.example.org~");
+
+			string html = Render("emil");
+
+			Assert.Contains("<tr><td>Weight</td><td class=\"result\">75.5</td>", html);
+			Assert.Contains("<div class=\"notes\">Felt strong</div>", html);
+			Assert.Contains("<img src=\"img.aspx?f=blogs/emil/files/AB12.jpg\"", html);
+			Assert.Contains("Morning run", html);
+			Assert.Contains("href=\"designs/forest.css\"", html);
+			Assert.Contains("<a href=\"http://club.example.org\" class=\"userLinks\">Club</a>", html);
+		}
+
+		// As blog.aspx calls it; kept apart from the constructor that sets Config.ROOT.
+		private string Render(string login)
+		{
+			return TemplateManager.GeneratePage(login, TemplateManager.Pages.Journal, DateTime.Now.AddDays(1), Config.ROOT + "\\blogs\\", "blog.aspx?login=" + login);
+		}
+
+		[Fact]
+		public void ProxyPublishesToTheBlogHostAndThePageShowsIt()
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			ProcessStartInfo psi = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BlogHost.exe") + "\" \"" + root + "\" " + port);
+			psi.UseShellExecute = false;
+			psi.RedirectStandardOutput = true;
+			Process host = Process.Start(psi);
+			try
+			{
+				Assert.StartsWith("Serving", host.StandardOutput.ReadLine());
+				string site = "http://127.0.0.1:" + port + "/";
+				myCoach.myCoachBlogService.blogSrv bs = new myCoach.myCoachBlogService.blogSrv();
+				bs.Url = site + "blogSrv.asmx";
+
+				Assert.Equal("", bs.CreateBlog("fred", "pw", "en-US"));
+				Assert.True(bs.ValidateAccess("fred", "pw"));
+				Assert.Equal("", bs.AddEntry("fred", "pw", dates.writeDate(DateTime.Now), dates.writeDate(DateTime.MinValue), false, "e1", "image", "Photo",
+					"Finish line", "C:\\pics\\finish.jpg", true, "ImageEntry", "user", 0f));
+				Assert.Equal("", bs.UploadFile("fred", "pw", new byte[] { 0xFF, 0xD8, 0xFF }, "finish.jpg"));
+				Assert.Equal("", bs.SetDesign("fred", "pw", "forest"));
+
+				WebClient wc = new WebClient();
+				string html = wc.DownloadString(site + "blog.aspx?login=fred&p=j");
+				Assert.Contains("Finish line", html);
+				Assert.Contains("designs/forest.css", html);
+				Assert.Equal(new byte[] { 0xFF, 0xD8, 0xFF }, wc.DownloadData(site + "img.aspx?f=blogs/fred/files/finish.jpg"));
+			}
+			finally
+			{
+				host.Kill();
+				host.WaitForExit();
+			}
+		}
+	}
+}
