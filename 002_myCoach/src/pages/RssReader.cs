@@ -53,6 +53,7 @@ namespace myCoach.pages
 				case "tbNewsConfig": {
 										 NewsConfig ncon = new NewsConfig();
 										 ncon.ShowDialog(this);
+										 loadNews(false);
 										 break;
 									 }
 				case "tbNewsRefresh": {
@@ -62,7 +63,7 @@ namespace myCoach.pages
 									  }
 				case "tbNewsClearCache": {
 											 clearCache();
-											 showNews();
+											 loadNews(false);
 											 break;
 										 }
 			}
@@ -100,6 +101,8 @@ namespace myCoach.pages
 		}
 
 		private void downloadNews() {
+			// The toolbar keeps the mouse while its click runs; release it, or Cancel cannot be pressed.
+			tbNews.Capture = false;
 			pgNews = new Progress();
 			pgNews.Title = gb.GetString("downloadNews");
 			pgNews.Show();
@@ -109,16 +112,15 @@ namespace myCoach.pages
 			// removed first, so a feed whose download writes no file keeps no old copy.
 			foreach (FeedSourceItem fl in usman.US.FeedSources.Values) {
 				if (fl.Selected && fl.Url != "") {
-					if (File.Exists(myfl + fl.Hash + ".xml")) File.Delete(myfl + fl.Hash + ".xml");
 					pgNews.ProgressOneStep();
 					pgNews.Status = fl.Name;
 					// DoEvents lets the progress window repaint and register Cancel between feeds.
-					// After a cancel, the remaining feeds are skipped and those already fetched
-					// stay.
+					// After a cancel, the remaining feeds are skipped and keep their cached copy.
 					Application.DoEvents();
-					if (!pgNews.Cancelled)
-						Downloader.DownloadFile(fl.Url, myfl + fl.Hash + ".xml");
-					else break;
+					if (pgNews.Cancelled) break;
+					if (File.Exists(myfl + fl.Hash + ".xml")) File.Delete(myfl + fl.Hash + ".xml");
+					// A feed that cannot be fetched is left out instead of ending the program.
+					try { Downloader.DownloadFile(fl.Url, myfl + fl.Hash + ".xml"); } catch (Exception) {}
 				}
 			}
 			pgNews.Finished();
@@ -344,18 +346,21 @@ namespace myCoach.pages
 			// 
 			this.tbNewsConfig.ImageIndex = 2;
 			this.tbNewsConfig.Tag = "tbNewsConfig";
+			this.tbNewsConfig.Text = "Sources";
 			this.tbNewsConfig.ToolTipText = "Configure active news sources, select from a dozen news sources";
 			// 
 			// tbNewsRefresh
 			// 
 			this.tbNewsRefresh.ImageIndex = 0;
 			this.tbNewsRefresh.Tag = "tbNewsRefresh";
+			this.tbNewsRefresh.Text = "Refresh";
 			this.tbNewsRefresh.ToolTipText = "Get the fresh news from the web";
 			// 
 			// tbNewsClearCache
 			// 
 			this.tbNewsClearCache.ImageIndex = 1;
 			this.tbNewsClearCache.Tag = "tbNewsClearCache";
+			this.tbNewsClearCache.Text = "Clear cache";
 			this.tbNewsClearCache.ToolTipText = "Clear news cache";
 			// 
 			// ilRss
