@@ -125,7 +125,7 @@ namespace myCoach
 			if (!Uri.TryCreate(link, UriKind.Absolute, out uri) ||
 				(uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
 				return;
-			System.Diagnostics.Process.Start(uri.AbsoluteUri);
+			WebPageHandler.OpenPage(uri.AbsoluteUri);
 
 		}
 

@@ -12,6 +12,8 @@ namespace myCoach
 			try {
 				System.Diagnostics.Process.Start(url);
 			} catch (Exception) {
+				// Mono cannot shell-open an address; the desktop's opener (xdg-utils) does it there.
+				try { System.Diagnostics.Process.Start("xdg-open", url); } catch (Exception) {}
 			}
 		}
 	}
