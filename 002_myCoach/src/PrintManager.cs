@@ -99,8 +99,9 @@ namespace PrintManager
 					e.HasMorePages = true;
 					return;
 				}
+				// NoClip: Mono's printer graphics clip a layout rectangle in the wrong units and drop the text.
 				for (int i = 0; i < row.Length; i++)
-					e.Graphics.DrawString(row[i], font, Brushes.Black, new RectangleF(m.Left + i * w, y, w, h));
+					e.Graphics.DrawString(row[i], font, Brushes.Black, new RectangleF(m.Left + i * w, y, w, h), new StringFormat(StringFormatFlags.NoClip));
 				y += h + font.Height / 4;
 			}
 		}

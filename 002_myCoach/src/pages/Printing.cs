@@ -132,7 +132,6 @@ namespace myCoach.pages
 			// cmbPrint
 			// 
 			this.cmbPrint.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbPrint.ItemHeight = 13;
 			this.cmbPrint.Location = new System.Drawing.Point(96, 64);
 			this.cmbPrint.Name = "cmbPrint";
 			this.cmbPrint.Size = new System.Drawing.Size(296, 21);
