@@ -359,6 +359,8 @@ namespace myCoach
 				se.exercisehash = "notes";
 				se.exercisename = gb.GetString("notes");
 				usman.US.statistics.Add(se);
+				showJournal();
+				journal.GotoDay(se.dateadded);
 			}
 		}
 
@@ -380,6 +382,8 @@ namespace myCoach
 				se.exercisehash = "image";
 				se.exercisename = gb.GetString("photo");
 				usman.US.statistics.Add(se);
+				showJournal();
+				journal.GotoDay(se.dateadded);
 			}
 		}
 
