@@ -1,0 +1,290 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CoachLib;
+using SourceGrid2;
+using SourceGrid2.BehaviorModels;
+using Xunit;
+
+namespace myCoach.Tests
+{
+	/// <summary>
+	/// The journal, the Insert menu and the body page of a signed-in user, driven through the
+	/// main window as its toolbar buttons, menu items and grid cells drive them.
+	/// </summary>
+	public class JournalTests : IDisposable
+	{
+		private const int DATE = 1, VALUE = 2, NOTES = 4;
+		private readonly ProgramFolder folder = new ProgramFolder();
+		private readonly AppForm app;
+		private readonly ArrayList stats = UsersettingsManager.GetInstance().US.statistics;
+
+		public JournalTests()
+		{
+			app = new AppForm();
+			app.journal.mainForm = app;
+			app.showJournal();
+		}
+
+		public void Dispose()
+		{
+			app.Dispose();
+			folder.Dispose();
+		}
+
+		private static T Find<T>(Control parent, string name) where T : Control
+		{
+			foreach (Control c in parent.Controls)
+				if (c is T && (name == null || c.Name == name))
+					return (T)c;
+			return null;
+		}
+
+		private Grid Grid { get { return Find<Grid>(app.journal, null); } }
+
+		private pages.Body Body { get { return Find<pages.Body>(app.panelTP, null); } }
+
+		// A click on a button of a page of the (unshown) main window.
+		private static void Click(Control button)
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+		}
+
+		// A click on a journal toolbar button, raised as the toolbar raises it.
+		private void Toolbar(string tag)
+		{
+			ToolBar tb = Find<ToolBar>(app.journal, null);
+			foreach (ToolBarButton b in tb.Buttons)
+				if ((string)b.Tag == tag)
+					typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
+						.Invoke(tb, new object[] { new ToolBarButtonClickEventArgs(b) });
+		}
+
+		private MenuItem Insert(string text)
+		{
+			foreach (MenuItem top in app.Menu.MenuItems)
+				if (top.Text == "&Insert")
+					foreach (MenuItem m in top.MenuItems)
+						if (m.Text == text)
+							return m;
+			return null;
+		}
+
+		// Answers the next modal dialog of type T (a form or the message box) once it is shown.
+		private static void Answer<T>(Action<T> answer) where T : Form
+		{
+			Timer t = new Timer();
+			t.Interval = 50;
+			t.Tick += delegate {
+				foreach (Form f in Application.OpenForms)
+					if (f is T && f.Modal) {
+						t.Stop();
+						answer((T)f);
+						return;
+					}
+			};
+			t.Start();
+		}
+
+		private void DoubleClick(int row, int col)
+		{
+			foreach (IBehaviorModel b in Grid[row, col].Behaviors)
+				b.OnDoubleClick(new PositionEventArgs(new Position(row, col), Grid[row, col], Grid));
+		}
+
+		private StatisticsEntry Entry(string hash, float value, DateTime date)
+		{
+			StatisticsEntry se = new StatisticsEntry();
+			se.exercisehash = hash;
+			se.value = value;
+			se.dateadded = date;
+			se.userhash = UsersettingsManager.GetInstance().US.Hash;
+			stats.Add(se);
+			return se;
+		}
+
+		[Fact]
+		public void AddResultIsListedOnItsDayAndUnderItsCategory()
+		{
+			Toolbar("tbJournalTBAddData");
+
+			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
+			Assert.Equal("weight", se.exercisehash);
+			Assert.Same(se, Grid.Rows[1].Tag);
+			Click(Find<Button>(app.journal, "btnDateDown"));
+			Assert.Equal(1, Grid.RowsCount);
+			Click(Find<Button>(app.journal, "btnDateUp"));
+			Assert.Equal(2, Grid.RowsCount);
+			Find<ComboBox>(app.journal, "cmbGroup").SelectedIndex = 0;
+			ComboBox category = Find<ComboBox>(app.journal, "cmbCategory");
+			category.SelectedIndex = 4;
+			Assert.Equal(1, Grid.RowsCount);
+			category.SelectedIndex = 0;
+			Assert.Equal(2, Grid.RowsCount);
+		}
+
+		[Fact]
+		public void ValueAndDateEditedInTheGridReachTheEntry()
+		{
+			Toolbar("tbJournalTBAddData");
+			StatisticsEntry se = (StatisticsEntry)stats[0];
+			DateTime day = DateTime.Today.AddDays(-2);
+
+			foreach (int col in new int[] { VALUE, DATE }) {
+				Grid[1, col].Value = col == VALUE ? (object)72.5f : day;
+				foreach (IBehaviorModel b in Grid[1, col].Behaviors)
+					b.OnValueChanged(new PositionEventArgs(new Position(1, col), Grid[1, col], Grid));
+			}
+
+			Assert.Equal(72.5f, se.value);
+			Assert.Equal(day, se.dateadded);
+			Assert.True(app.blog.blogDirty.Contains(se));
+		}
+
+		[Fact]
+		public void NotesCellOpensTheNotesOfTheEntry()
+		{
+			Toolbar("tbJournalAddMemo");
+			Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "rest day"; d.DialogResult = DialogResult.OK; });
+
+			DoubleClick(1, NOTES);
+
+			Assert.Equal("rest day", ((StatisticsEntry)stats[0]).notes);
+			Assert.Equal("rest day", Grid[1, NOTES].Value);
+		}
+
+		[Fact]
+		public void InsertPictureImportsItWithItsThumbAndTheCellReopensIt()
+		{
+			string jpg = ProgramFolder.PathOf("data", "pic.jpg");
+			using (Bitmap bmp = new Bitmap(64, 48))
+				bmp.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
+			Answer<ImageStatsEntry>(delegate(ImageStatsEntry d) { d.Path = jpg; d.Notes = "front"; d.DialogResult = DialogResult.OK; });
+
+			Insert("&Picture...").PerformClick();
+
+			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
+			Assert.Equal(StatisticsEntry.EntryType.ImageEntry, se.Type);
+			Assert.True(File.Exists(se.path) && File.Exists(se.path + ".thumb"));
+			Assert.Equal("front", Grid[1, NOTES].Value);
+			Answer<ImageStatsEntry>(delegate(ImageStatsEntry d) { d.Notes = d.Path == se.path ? "side" : "?"; d.DialogResult = DialogResult.OK; });
+			DoubleClick(1, VALUE);
+			Assert.Equal("side", se.notes);
+			File.Delete(se.path);
+			File.Delete(se.path + ".thumb");
+		}
+
+		[Fact]
+		public void InsertNoteAndInsertGoalShowTheirEntryInTheJournal()
+		{
+			Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "menu note"; d.DialogResult = DialogResult.OK; });
+			Insert("&Note...").PerformClick();
+			Assert.Equal("menu note", Grid[1, NOTES].Value);
+			Insert("&Goal...").PerformClick();
+
+			Assert.Equal(3, Grid.RowsCount);
+			Assert.Equal("Goal: Weight", Grid[2, 0].Value);
+			Assert.Equal(StatisticsEntry.EntryType.GoalEntry, ((StatisticsEntry)stats[1]).Type);
+		}
+
+		[Fact]
+		public void DeleteRemovesTheSelectedEntryOnlyAfterYes()
+		{
+			Toolbar("tbJournalTBAddData");
+			Toolbar("tbJournalAddGoal");
+			object kept = stats[0];
+			Grid.Rows[1].Select = false;
+
+			Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.Yes; });
+			Toolbar("tbJournalDeleteEntry");
+
+			Assert.Same(kept, Assert.Single(stats));
+			Assert.Equal(2, Grid.RowsCount);
+		}
+
+		[Fact]
+		public void CleanUpRemovesOnlyTheUsersEmptyResultsAndGoals()
+		{
+			DateTime now = DateTime.Now;
+			Entry("weight", 0, now);
+			StatisticsEntry valued = Entry("weight", 70, now);
+			Entry("weight", 0, now).Type = StatisticsEntry.EntryType.GoalEntry;
+			StatisticsEntry noted = Entry("weight", 0, now);
+			noted.notes = "sick";
+			StatisticsEntry note = Entry("notes", 0, now);
+			note.Type = StatisticsEntry.EntryType.NotesEntry;
+			StatisticsEntry other = Entry("weight", 0, now);
+			other.userhash = "someone else";
+
+			Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
+			Toolbar("tbJournalCleanUp");
+
+			Assert.Equal(new object[] { valued, noted, note, other }, stats.ToArray());
+			Assert.Equal(4, Grid.RowsCount);
+		}
+
+		[Fact]
+		public void InsertResultsAddsTodaysRowsForTheTrainingOnce()
+		{
+			TrainingPlan tp = new TrainingPlan();
+			Training t = new Training();
+			foreach (string name in new string[] { "Bench press", "Pull-ups" }) {
+				Exercise ex = new Exercise();
+				ex.name.SetResource(name);
+				t.exercises.Add(ex);
+			}
+			tp.trainings.Add(t);
+			app.selectTrainingPlan(tp);
+
+			Insert("&Result").MenuItems[0].PerformClick();
+			Insert("&Result").MenuItems[0].PerformClick();
+
+			Assert.Equal(2, stats.Count);
+			Assert.Equal(3, Grid.RowsCount);
+			Assert.Equal("Pull-ups", Grid[2, 0].Value);
+		}
+
+		[Fact]
+		public void InsertBodyMeasurementsAddsFilledFieldsAndTheGraphButtonShowsOne()
+		{
+			Answer<BodyEntries>(delegate(BodyEntries d) {
+				foreach (Control c in d.Controls)
+					if (c.Tag is BodyStatsItem && ((BodyStatsItem)c.Tag).hash == "weight")
+						c.Text = "71";
+				Find<Button>(d, "btnOK").PerformClick();
+			});
+
+			Insert("&Body measurements...").PerformClick();
+
+			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
+			Assert.Equal(71f, se.value);
+			Assert.Equal("71", Find<TextBox>(Body, "txtBodyWeight").Text);
+			Body.mainForm = app;
+			Click(Find<Button>(Body, "btnViewWaistOnGraph"));
+			Assert.Equal("waist", app.zgraph.Category.hash);
+			Assert.Same(app.panelTP, app.zgraph.Parent);
+		}
+
+		[Fact]
+		public void BodyPageShowsTheNewestValueUpToTheChosenDate()
+		{
+			DateTime day = DateTime.Today.AddDays(-5);
+			Entry("weight", 75, day.AddDays(-9));
+			Entry("weight", 73, day.AddHours(20));
+			Entry("weight", 70, day.AddDays(1));
+			Entry("chest", 100, day.AddDays(1));
+			app.showBody();
+			MonthCalendar mc = Find<MonthCalendar>(Body, "mcBody");
+
+			mc.SetDate(day);
+			typeof(MonthCalendar).GetMethod("OnDateSelected", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(mc, new object[] { new DateRangeEventArgs(day, day) });
+
+			Assert.Equal("73", Find<TextBox>(Body, "txtBodyWeight").Text);
+			Assert.Equal("", Find<TextBox>(Body, "txtBodyChest").Text);
+		}
+	}
+}
