@@ -46,6 +46,9 @@ namespace myCoach.pages
 
 				this.coaman=CoachLib.CoachManager.GetInstance();
 				this.usman=CoachLib.UsersettingsManager.GetInstance();
+				// The designer's month (October 2005) is replaced by the current month.
+				this.cal.ActiveMonth.Month=DateTime.Today.Month;
+				this.cal.ActiveMonth.Year=DateTime.Today.Year;
 			}
 		}
 
