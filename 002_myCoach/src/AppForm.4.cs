@@ -334,7 +334,7 @@ namespace myCoach
 			if(ci.ShowDialog(this) == DialogResult.OK)
 			{				
 				usman.US.calendar.Add(ci.calItem);
-				calendar.refreshCalendar();
+				showCalendar();
 			}
 		}
 
