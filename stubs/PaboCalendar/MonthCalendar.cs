@@ -296,6 +296,7 @@ namespace Pabo.Calendar
 					int dateHeight = month.DateFont.Height;
 					textArea = new Rectangle(inner.X, inner.Y + dateHeight, inner.Width, Math.Max(0, inner.Height - dateHeight));
 				}
+				string text = "";
 				foreach (DateItem di in items)
 				{
 					if (imageList != null && di.Image >= 0 && di.Image < imageList.Images.Count)
@@ -306,13 +307,15 @@ namespace Pabo.Calendar
 						g.DrawImage(img, x, y, img.Width, img.Height);
 					}
 					if (di.Text != null && di.Text != "")
-						using (Brush b = new SolidBrush(month.Colors.FocusText))
-						{
-							StringFormat sf = Align(month.TextAlign);
-							sf.Trimming = StringTrimming.EllipsisCharacter;
-							g.DrawString(di.Text, month.TextFont, b, textArea, sf);
-						}
+						text += (text == "" ? "" : "\n") + di.Text;
 				}
+				if (text != "")
+					using (Brush b = new SolidBrush(month.Colors.FocusText))
+					{
+						StringFormat sf = Align(month.TextAlign);
+						sf.Trimming = StringTrimming.EllipsisCharacter;
+						g.DrawString(text, month.TextFont, b, textArea, sf);
+					}
 				g.DrawRectangle(Pens.Silver, r);
 				if (day == selected)
 					using (Pen p = new Pen(month.Colors.SelectedDate, 2))
@@ -354,8 +357,6 @@ namespace Pabo.Calendar
 			string text = day.ToShortDateString();
 			if (DayClick != null)
 				DayClick(this, new DayClickEventArgs(text));
-			if (day == selected)
-				return;
 			if (selected != DateTime.MinValue && DayDeselected != null)
 				DayDeselected(this, new DaySelectedEventArgs(new string[] { selected.ToShortDateString() }));
 			selected = day;
@@ -405,7 +406,15 @@ namespace Pabo.Calendar
 
 		private void doc_PrintPage(object sender, PrintPageEventArgs e)
 		{
-			DrawMonth(e.Graphics, e.MarginBounds);
+			using (Bitmap page = new Bitmap(e.MarginBounds.Width * 2, e.MarginBounds.Height * 2))
+			{
+				using (Graphics g = Graphics.FromImage(page))
+				{
+					g.ScaleTransform(2, 2);
+					DrawMonth(g, new Rectangle(0, 0, e.MarginBounds.Width, e.MarginBounds.Height));
+				}
+				e.Graphics.DrawImage(page, e.MarginBounds);
+			}
 			e.Graphics.DrawRectangle(Pens.Black, e.MarginBounds);
 		}
 	}
