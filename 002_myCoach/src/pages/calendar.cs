@@ -434,9 +434,10 @@ namespace myCoach.pages
 						int x=Math.Max(0,ts.Days/cfi.repeatDays);
 						DateTime startdate=cfi.StartDate.AddDays(x*cfi.repeatDays);
 
-						// 31/repeatDays+1 dates cover a full month from startdate. Every 5 days
-						// gives 7 dates: 28 Oct, then 2, 7, 12, 17, 22 and 27 Nov.
-						int dayofmonth=Convert.ToInt32(31 / cfi.repeatDays)+1;
+						// 31/repeatDays+2 dates cover a full month from startdate, which may lie up
+						// to repeatDays-1 days before the 1st. Every 5 days gives 8 dates: 28 Oct,
+						// then 2, 7, 12, 17, 22 and 27 Nov, and 2 Dec.
+						int dayofmonth=Convert.ToInt32(31 / cfi.repeatDays)+2;
 
 						for(int q=0;q<dayofmonth;q++)
 						{
@@ -557,7 +558,7 @@ namespace myCoach.pages
 		{
 			foreach(CoachLib.StatisticsEntry se in this.usman.US.statistics)
 			{
-				if(se.userhash==userHash && se.dateadded==date && se.exercisehash==exercisehash)
+				if(se.userhash==userHash && se.dateadded.Date==date && se.exercisehash==exercisehash)
 					return true;
 			}
 			return false;
@@ -590,8 +591,8 @@ namespace myCoach.pages
 							// go through all exercies in the selected training
 							foreach(CoachLib.Exercise ex in t.exercises)
 							{
-								// Skips exercises that already have an entry for this user and
-								// exact date, so pressing twice adds nothing.
+								// Skips exercises that already have an entry for this user on
+								// that day (at any time), so pressing twice adds nothing.
 								if(!isCalendarEntryCreated(DateTime.Parse(selectedday),ex.hash,userhash))
 								{
 									CoachLib.StatisticsEntry se=new CoachLib.StatisticsEntry();
