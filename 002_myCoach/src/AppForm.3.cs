@@ -319,6 +319,7 @@ namespace myCoach {
 			if (!plans.m_tpListLoadedF) plans.refreshTPList();		
 			clearMainFrame();
 			planEdit.Parent = panelTP;
+			planEdit.clearEditTp();	// no edit page of the last session stays open
 			CoachLib.TrainingPlan edittp = new CoachLib.TrainingPlan();
 
 			edittp.name.SetResource("New training plan");
@@ -846,26 +847,6 @@ namespace myCoach {
 				                                                                CoachLib.IdGenerator.GenerateHash(), 
 				                                                                ac.textBoxUnit.Text );
 				usman.US.CustomStatItems.Add(newItem.hash, newItem);
-			}
-		}
-
-		/// <summary>
-		/// Copies the fields by reference, so destination shares its trainings list and other
-		/// objects with source; changes through either one show in both.
-		/// </summary>
-		void createTrainingPlanCopy(CoachLib.TrainingPlan source, CoachLib.TrainingPlan destination) 
-		{			
-			if (destination != null) {
-				destination.author                = source.author;
-				destination.authorIntroduction    = source.authorIntroduction ;
-				destination.authorWebsite         = source.authorWebsite ;
-				destination.Keywords              = source.Keywords ;
-				destination.description           = source.description;
-				destination.duration              = source.duration;
-				destination.hash                  = source.hash;
-				destination.name                  = source.name;
-				destination.trainImage	          = source.trainImage;
-				destination.trainings             = source.trainings;
 			}
 		}
 

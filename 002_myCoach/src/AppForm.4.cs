@@ -181,10 +181,10 @@ namespace myCoach
 			if (!plans.m_tpListLoadedF) plans.refreshTPList();
 			clearMainFrame();
 			planEdit.Parent = panelTP;
-			// The editor works on a copy of the current plan, so edits do not touch coaman.TP
-			// until they are saved.
-			TrainingPlan mTp = new TrainingPlan();
-			createTrainingPlanCopy(coaman.TP, mTp);
+			planEdit.clearEditTp();	// no edit page of the last session stays open
+			// The editor works on a deep copy of the current plan, so edits do not touch
+			// coaman.TP until they are saved.
+			TrainingPlan mTp = (TrainingPlan)pages.PlanEdit.Copy(coaman.TP);
 			planEdit.LoadTPToTree(mTp);
 			planEdit.loadAllTPs();
 			planEdit.lstAllTrain.AllowDrop = true;

@@ -40,6 +40,16 @@ namespace myCoach.pages
             if (e.Node == tvEditTp.SelectedNode) tvEditTp_AfterSelect(tvEditTp, new TreeViewEventArgs(e.Node));
         }
 
+        // A deep copy, so the editor changes neither the current plan before it is saved nor the
+        // exercise library's exercises.
+        internal static object Copy(object o) {
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            bf.Serialize(ms, o);
+            ms.Position = 0;
+            return bf.Deserialize(ms);
+        }
+
         private void muDeleteTraining_Click(object sender, EventArgs e) {
             deleteEditTpItem();
         }

@@ -315,7 +315,7 @@ namespace myCoach.pages
 								ex.tpDescHash = tp.descriptiveHash;
 
 								// The list item holds the Exercise object itself, and drops and
-								// adds put that same object into the training. Because tpDescHash
+								// adds put a copy of it into the training. Because tpDescHash
 								// was set just above, the exercise carries the descriptive hash of
 								// the plan it came from.
 								Item.Tag = ex;
@@ -432,7 +432,7 @@ namespace myCoach.pages
 
 			foreach(ListViewItem i in lstAllTrain.SelectedItems)
 			{
-				Exercise ex = (Exercise)i.Tag;
+				Exercise ex = (Exercise)Copy(i.Tag);
 				TreeNode Node = new TreeNode(ex.name.ToString(), 2, 2);
 				Node.Tag = ex;
 
@@ -713,6 +713,8 @@ switch(e.Button.Tag.ToString())
 					// Training löschen
 					if (tn.Tag.GetType() == typeof(Training))
 					{
+						// The deleted node's page is parked, so its fields cannot be edited afterwards.
+						clearEditTp();
 						Training t = (Training)tn.Tag;
 						tp.trainings.Remove(t);
 						tn.Remove();
@@ -725,6 +727,7 @@ switch(e.Button.Tag.ToString())
 						// training whose list must lose the exercise.
 						Training parentT = (Training)tn.Parent.Tag;
 						Exercise ex = (Exercise)tn.Tag;
+						clearEditTp();
 						parentT.exercises.Remove(ex);
 						tn.Remove();
 					}
@@ -769,7 +772,7 @@ switch(e.Button.Tag.ToString())
 				if (lstAllTrain.SelectedItems != null && lstAllTrain.SelectedItems.Count == 1)
 				{
 					// if selected ListItem, add it to the training
-					Exercise ex = (Exercise)lstAllTrain.SelectedItems[0].Tag;
+					Exercise ex = (Exercise)Copy(lstAllTrain.SelectedItems[0].Tag);
 					TreeNode tn = new TreeNode(ex.name.ToString(), 2, 2);
 					tn.Tag = ex;
 					tvEditTp.SelectedNode.Nodes.Add(tn);
