@@ -1,0 +1,192 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoachLib;
+using myCoach.pages;
+using Xunit;
+
+namespace myCoach.Tests
+{
+	/// <summary>
+	/// The Plans page and the plan editor as the main window holds them; buttons are pressed
+	/// through the controls' own OnClick / OnButtonClick, so the designer wiring is taken too.
+	/// </summary>
+	public class PlansTests : IDisposable
+	{
+		private readonly ProgramFolder folder = new ProgramFolder();
+		private readonly string outside = Path.Combine(Path.GetTempPath(), "myc-" + Guid.NewGuid().ToString("N"));
+		private readonly AppForm app = new AppForm();
+		private readonly PlanEdit editor;
+
+		public PlansTests()
+		{
+			Directory.CreateDirectory(outside);
+			editor = (PlanEdit)app.Controls.Find("planEdit", true)[0];
+			// as Form1_Load wires them
+			app.plans.mainForm = app;
+			editor.mainForm = app;
+			// the tree and the lists select and fire their events only once they have their windows
+			IntPtr[] windows = { editor.tvEditTp.Handle, editor.lstAllTrain.Handle, app.plans.lstTPS.Handle };
+		}
+
+		public void Dispose()
+		{
+			app.Dispose();
+			Directory.Delete(outside, true);
+			folder.Dispose();
+		}
+
+		private static string Plan(string file, string name, bool trainingList, params string[] exercises)
+		{
+			TrainingPlan tp = new TrainingPlan();
+			tp.name.SetResource(name);
+			tp.TrainingList = trainingList;
+			foreach (string training in new string[] { "Monday", "Friday" })
+			{
+				Training t = new Training();
+				t.name.SetResource(training);
+				foreach (string exercise in exercises)
+				{
+					Exercise ex = new Exercise();
+					ex.name.SetResource(exercise);
+					ex.repetitions = "3x10";
+					t.exercises.Add(ex);
+				}
+				tp.trainings.Add(t);
+			}
+			new CoachManager().saveXML(file, tp);
+			return file;
+		}
+
+		private static void Invoke(object control, string method, EventArgs e)
+		{
+			control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { e.GetType() }, null)
+				.Invoke(control, new object[] { e });
+		}
+
+		private void Press(string button)
+		{
+			ToolBar bar = (ToolBar)editor.Controls.Find("tbEditTp", true)[0];
+			foreach (ToolBarButton b in bar.Buttons)
+				if ((string)b.Tag == button)
+					Invoke(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(b));
+		}
+
+		private static string Names(TrainingPlan tp)
+		{
+			string s = "";
+			foreach (Training t in tp.trainings)
+			{
+				s += t.name + ":";
+				foreach (Exercise ex in t.exercises)
+					s += ex.name + "/" + ex.repetitions + ",";
+			}
+			return s;
+		}
+
+		[Fact]
+		public void ImportCopiesThePlanIntoPlansAndTheListShowsIt()
+		{
+			string file = Plan(Path.Combine(outside, "marathon.mco"), "Marathon", false, "Jog");
+
+			app.plans.importFile(file);
+			app.plans.refreshTPList();
+
+			Assert.True(File.Exists(ProgramFolder.PathOf("plans", "marathon.mco")));
+			Assert.Equal("Marathon", app.plans.lstTPS.Items[0].Text);
+		}
+
+		[Fact]
+		public void RemoveDeletesThePlanFileAndDropsItFromTheList()
+		{
+			string file = Plan(ProgramFolder.PathOf("plans", "core.mco"), "Core", false, "Plank");
+			app.plans.refreshTPList();
+			app.plans.lstTPS.Items[0].Selected = true;
+			// answers the "delete?" question with OK
+			Timer answer = new Timer();
+			answer.Interval = 100;
+			answer.Tick += delegate
+			{
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				if (box != null) box.DialogResult = DialogResult.OK;
+			};
+			answer.Start();
+
+			Invoke(app.plans.Controls.Find("btnRemoveTP", true)[0], "OnClick", EventArgs.Empty);
+			answer.Dispose();
+
+			Assert.False(File.Exists(file));
+			Assert.Empty(app.plans.lstTPS.Items);
+		}
+
+		[Fact]
+		public void SavingInTheEditorWritesThePlanFileAndMakesItCurrent()
+		{
+			string file = Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog", "Strides");
+			app.selectTrainingPlan(file);
+			app.EditTrainingPlan();
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0].Nodes[1].Nodes[0];
+			editor.Controls.Find("textBoxTPExerciseReps", true)[0].Text = "5x5";
+
+			Press("tbTPSave");
+
+			TrainingPlan back = new CoachManager().openXML(file, false, true);
+			Assert.Equal("Monday:Jog/3x10,Strides/3x10,Friday:Jog/5x5,Strides/3x10,", Names(back));
+			Assert.Equal(Names(back), Names(CoachManager.GetInstance().TP));
+			Assert.Equal(2, app.exercises.cmbTraining.Items.Count);
+		}
+
+		[Fact]
+		public void LeavingTheEditorWithoutSavingKeepsTheCurrentPlan()
+		{
+			string file = Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog");
+			app.selectTrainingPlan(file);
+			string before = Names(CoachManager.GetInstance().TP);
+			app.EditTrainingPlan();
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0].Nodes[0];
+			editor.Controls.Find("textBoxTPTrainingName", true)[0].Text = "Sunday";
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0].Nodes[1];
+			Press("tbTPDeleteTP");
+
+			Press("tbTPExit");
+
+			Assert.Equal(before, Names(CoachManager.GetInstance().TP));
+			Assert.Equal(before, Names(new CoachManager().openXML(file, false, true)));
+		}
+
+		[Fact]
+		public void ATrainingListPlanFeedsTheExerciseLibraryAndNotThePlansPage()
+		{
+			Plan(ProgramFolder.PathOf("plans", "library.mco"), "Library", true, "Push-up", "Squat");
+			Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog");
+			app.plans.refreshTPList();
+
+			app.newTP();
+
+			Assert.Equal("Marathon", Assert.Single(app.plans.lstTPS.Items.Cast<ListViewItem>()).Text);
+			Assert.Equal(4, editor.lstAllTrain.Items.Count);
+			Assert.Equal("Push-up", editor.lstAllTrain.Items[0].Text);
+			Assert.Equal("Library", editor.lstAllTrain.Items[0].SubItems[2].Text);
+		}
+
+		[Fact]
+		public void AddingFromTheLibraryPutsACopyIntoTheTraining()
+		{
+			Plan(ProgramFolder.PathOf("plans", "library.mco"), "Library", true, "Push-up");
+			app.selectTrainingPlan(Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog"));
+			app.EditTrainingPlan();
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0].Nodes[0];
+			editor.lstAllTrain.Items[0].Selected = true;
+
+			Press("tbTPAddExercise");
+
+			TreeNode added = editor.tvEditTp.Nodes[0].Nodes[0].Nodes[1];
+			Assert.Equal("Push-up", added.Text);
+			Assert.Same(added.Tag, ((Training)editor.tvEditTp.Nodes[0].Nodes[0].Tag).exercises[1]);
+			// renaming it in the plan leaves the library alone
+			Assert.NotSame(editor.lstAllTrain.Items[0].Tag, added.Tag);
+		}
+	}
+}
