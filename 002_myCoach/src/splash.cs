@@ -72,7 +72,8 @@ namespace myCoach
 		private void splash_Click(object sender, EventArgs e)
 		{
 			timerClose.Enabled = false;
-			Close();
+			// Dispose, not Close: Mono ignores Close on a form disabled by a modal dialog (the wizard or login).
+			Dispose();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -18,7 +18,6 @@ namespace myCoach.pages
 		private System.Windows.Forms.ListView lstNews;
 		private System.Windows.Forms.ColumnHeader colHeadline;
 		private System.Windows.Forms.ColumnHeader colSource;
-		private System.Windows.Forms.LinkLabel linkBody;
 
 		public AppForm mainForm = null;
 		private UsersettingsManager usman = UsersettingsManager.GetInstance();
@@ -38,7 +37,6 @@ namespace myCoach.pages
 			this.lstNews = new System.Windows.Forms.ListView();
 			this.colHeadline = new System.Windows.Forms.ColumnHeader();
 			this.colSource = new System.Windows.Forms.ColumnHeader();
-			this.linkBody = new System.Windows.Forms.LinkLabel();
 			this.SuspendLayout();
 			// 
 			// lblDate
@@ -99,21 +97,9 @@ namespace myCoach.pages
 			this.colSource.Text = "Source";
 			this.colSource.Width = 160;
 			// 
-			// linkBody
-			// 
-			this.linkBody.Dock = System.Windows.Forms.DockStyle.Bottom;
-			this.linkBody.Name = "linkBody";
-			this.linkBody.Size = new System.Drawing.Size(500, 24);
-			this.linkBody.TabIndex = 2;
-			this.linkBody.TabStop = true;
-			this.linkBody.Text = "Body measurements";
-			this.linkBody.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.linkBody.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkBody_LinkClicked);
-			// 
 			// Today
 			// 
 			this.Controls.Add(this.lstNews);
-			this.Controls.Add(this.linkBody);
 			this.Controls.Add(this.lblNews);
 			this.Controls.Add(this.lstCalendar);
 			this.Controls.Add(this.lblCalendar);
@@ -171,11 +157,6 @@ namespace myCoach.pages
 		{
 			if (mainForm != null && lstNews.SelectedItems.Count == 1)
 				mainForm.OpenNews((string)lstNews.SelectedItems[0].Tag);
-		}
-
-		private void linkBody_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
-		{
-			if (mainForm != null) mainForm.showBody();
 		}
 	}
 }
