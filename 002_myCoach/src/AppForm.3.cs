@@ -821,7 +821,7 @@ namespace myCoach {
 							stats.clicked=stats.clicked+1;
 							cman.stats.Add(wwwlink, stats);
 						}
-						System.Diagnostics.Process.Start(wwwlink);
+						WebPageHandler.OpenPage(wwwlink);
 					}
 				}
 			}

@@ -420,7 +420,7 @@ namespace myCoach
 
 						this.cman.stats.Add(t,ce);
 				}
-						Process.Start(t);
+						WebPageHandler.OpenPage(t);
 					}
 		}
 
