@@ -431,6 +431,9 @@ namespace myCoach
 			if (l.ShowDialog(this)==DialogResult.Cancel)
 				Application.Exit();
 			else {
+				// The plan is reloaded from its file below, so unsaved changes are written first.
+				if (coaman.TP.dirty && coaman.lastTPPath != "")
+					coaman.saveXML(coaman.lastTPPath, coaman.TP);
 				loadUserTrainingplan(usman.US.lastTPHash);
 				PublishControlsVisibility(usman.US.LoginName != "");
 				showToday();
