@@ -228,7 +228,7 @@ namespace myCoach.pages
 		{
 			lblExercise.Text = ex == null ? "" : ex.name.ToString();
 			txtDescription.Text = ex == null ? "" : ex.description.ToString();
-			picExercise.Image = ex == null || ex.exerciseImage == null ? null : ImageWorker.ImageFromByteArray(ex.exerciseImage);
+			picExercise.Image = ex == null ? null : ImageWorker.ImageFromByteArray(ex.exerciseImage);
 		}
 
 		private void cmbTraining_SelectedIndexChanged(object sender, EventArgs e)
