@@ -213,7 +213,7 @@ namespace myCoach.pages
 			if (ex == null) return;
 			foreach (Training tr in coaman.TP.trainings)
 				foreach (Exercise e in tr.exercises)
-					if (e == ex || e.hash == ex.hash) {
+					if (e.hash == ex.hash) {
 						selectTraining(tr);
 						foreach (ListViewItem li in lstTrainingItems.Items)
 							if (li.Tag == e) {
