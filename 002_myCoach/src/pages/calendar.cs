@@ -361,7 +361,7 @@ namespace myCoach.pages
 		/// Maps repeatDays 1..7, Monday first, onto DayOfWeek, where Sunday is 0. Any other value
 		/// counts as Monday.
 		/// </summary>
-		private System.DayOfWeek getweekday(int day)
+		internal static System.DayOfWeek getweekday(int day)
 		{
 			switch (day)
 			{
