@@ -52,8 +52,7 @@ namespace myCoach
 			try {
 				myCoach.myCoachBlogService.blogSrv bs = new myCoach.myCoachBlogService.blogSrv();
 				if (rbNew.Checked) {
-					Globalize g = gb != null ? gb : Globalize.GetInstance();
-					string result = bs.CreateBlog(login, pass, g.loadedLang != null ? g.loadedLang.Code : "en");
+					string result = bs.CreateBlog(login, pass, gb.loadedLang.Code);
 					if (result != "") {
 						MessageBox.Show(this, result == "loginExists" ? "A blog with this name exists already." : "This blog name is not allowed.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						return;
