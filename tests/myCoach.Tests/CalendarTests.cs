@@ -86,6 +86,23 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
+		public void TodayListsTheUsersItemsDueToday()
+		{
+			int weekday = DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)DateTime.Today.DayOfWeek;
+			Item(us.Hash, CalendarRepeatTypes.Daily, 2, DateTime.Today.AddDays(-4), "").Text = "every 2 days";
+			Item(us.Hash, CalendarRepeatTypes.Weekly, weekday, DateTime.Today.AddDays(-30), "").Text = "weekly";
+			Item(us.Hash, CalendarRepeatTypes.Daily, 5, DateTime.Today.AddDays(5), "").Text = "not started";
+			Item(us.Hash, CalendarRepeatTypes.Once, -1, DateTime.Today.AddDays(1), "").Text = "tomorrow";
+			Item("another user", CalendarRepeatTypes.Once, -1, DateTime.Today, "").Text = "not mine";
+
+			pages.Today today = new pages.Today();
+			today.refreshCalendar();
+
+			ListBox list = (ListBox)Member(today, "lstCalendar");
+			Assert.Equal(new object[] { "every 2 days", "weekly" }, new System.Collections.ArrayList(list.Items).ToArray());
+		}
+
+		[Fact]
 		public void ItemOfAnotherUserIsNotShown()
 		{
 			Item("another user", CalendarRepeatTypes.Once, -1, DateTime.Today, "");
