@@ -12,23 +12,18 @@ namespace vbAccelerator.Components.ListBarControl
 
 	public class ListBarItem
 	{
-		private string caption, toolTipText, key;
+		private string caption, key;
 		private int iconIndex;
-		private object tag;
 
 		public ListBarItem(string caption, int iconIndex, string toolTipText, object tag, string key)
 		{
 			this.caption = caption;
 			this.iconIndex = iconIndex;
-			this.toolTipText = toolTipText;
-			this.tag = tag;
 			this.key = key;
 		}
 
 		public string Caption { get { return caption; } }
 		public int IconIndex { get { return iconIndex; } }
-		public string ToolTipText { get { return toolTipText; } }
-		public object Tag { get { return tag; } }
 		public string Key { get { return key; } }
 	}
 

@@ -85,10 +85,6 @@ namespace Pabo.Calendar
 		private int image = -1;
 		private object tag;
 
-		public DateItem()
-		{
-		}
-
 		public DateTime Date { get { return date; } set { date = value; } }
 		public string Text { get { return text; } set { text = value; } }
 		public Color BackColor { get { return backColor; } set { backColor = value; } }

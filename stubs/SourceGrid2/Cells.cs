@@ -9,18 +9,10 @@ using SourceGrid2.BehaviorModels;
 using SourceGrid2.DataModels;
 using SourceGrid2.VisualModels;
 
-namespace SourceGrid2.Cells
-{
-	public interface ICell
-	{
-		object Value { get; set; }
-	}
-}
-
 namespace SourceGrid2.Cells.Virtual
 {
 	// Everything a cell is except where its value lives.
-	public abstract class CellVirtual : ICell
+	public abstract class CellVirtual
 	{
 		internal Grid grid;
 		private IVisualModel visualModel;
@@ -214,7 +206,6 @@ namespace SourceGrid2.BehaviorModels
 		void OnClick(PositionEventArgs e);
 		void OnDoubleClick(PositionEventArgs e);
 		void OnValueChanged(PositionEventArgs e);
-		void OnEditEnded(PositionEventArgs e);
 	}
 
 	// Base of the application's behaviours: override the hooks to react.
@@ -229,10 +220,6 @@ namespace SourceGrid2.BehaviorModels
 		}
 
 		public virtual void OnValueChanged(PositionEventArgs e)
-		{
-		}
-
-		public virtual void OnEditEnded(PositionEventArgs e)
 		{
 		}
 	}

@@ -501,13 +501,9 @@ namespace SourceGrid2
 			}
 			Controls.Remove(ed);
 			ed.Dispose();
-			PositionEventArgs args = new PositionEventArgs(editPos, cell, this);
-			foreach (IBehaviorModel b in cell.Behaviors)
-			{
-				if (changed)
-					b.OnValueChanged(args);
-				b.OnEditEnded(args);
-			}
+			if (changed)
+				foreach (IBehaviorModel b in cell.Behaviors)
+					b.OnValueChanged(new PositionEventArgs(editPos, cell, this));
 		}
 	}
 }
