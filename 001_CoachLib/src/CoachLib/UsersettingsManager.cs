@@ -26,6 +26,7 @@ namespace CoachLib
 		private static UsersettingsManager _this = null;
 		private static readonly object fileLock = new object();
 		private static XmlSerializer serializer = null;
+		private const string DateFormat = "yyyy'-'MM'-'dd'T'HH':'mm':'ss";
 
 		public Usersettings US = new Usersettings();
 		public GUISettings Gui = new GUISettings();
@@ -47,10 +48,6 @@ namespace CoachLib
 					_this = new UsersettingsManager();
 				return _this;
 			}
-		}
-
-		public UsersettingsManager()
-		{
 		}
 
 		private static XmlSerializer Serializer
@@ -129,7 +126,7 @@ namespace CoachLib
 
 		public string writeDate(DateTime date)
 		{
-			return date.ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss", CultureInfo.InvariantCulture);
+			return date.ToString(DateFormat, CultureInfo.InvariantCulture);
 		}
 
 		/// <summary>
@@ -138,9 +135,7 @@ namespace CoachLib
 		public DateTime readDate(string text, string culture)
 		{
 			DateTime date;
-			if (text == null || text.Trim() == "")
-				return DateTime.MinValue;
-			if (DateTime.TryParseExact(text, "yyyy'-'MM'-'dd'T'HH':'mm':'ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+			if (DateTime.TryParseExact(text, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
 				return date;
 			try
 			{
