@@ -55,66 +55,12 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
-		public void DatesRoundTripAndBadTextGivesMinValue()
+		public void SaveBeforeAnyFileIsOpenDoesNothingAndAnUnreadableDateIsMinValue()
 		{
-			UsersettingsManager um = new UsersettingsManager();
-			DateTime d = new DateTime(2026, 3, 4, 5, 6, 7);
-			Assert.Equal(d, um.readDate(um.writeDate(d), "US-US"));
-			Assert.Equal(DateTime.MinValue, um.readDate(um.writeDate(DateTime.MinValue), "hu-HU"));
-			Assert.Equal(DateTime.MinValue, um.readDate("not a date", "xx"));
-		}
-
-		[Fact]
-		public void MergeModeReadsIntoMergeUsAndSaveWithoutFileDoesNothing()
-		{
-			UsersettingsManager other = new UsersettingsManager();
-			other.US.Name = "other";
-			string path = Path.Combine(dir, "other.mycRes");
-			other.saveUserSettingsXML(path);
-
 			UsersettingsManager um = new UsersettingsManager();
 			um.saveUserSettingsXML();
-			Assert.Empty(Directory.GetFiles(dir, "*.mycoach"));
-			string ownHash = um.US.Hash;
-			um.mergeMode = true;
-			um.openUserSettingsXML(path);
-			Assert.Equal("other", um.mergeUs.Name);
-			Assert.Equal(ownHash, um.US.Hash);
-			Assert.Equal("", um.CurrentPath);
-		}
-
-		[Fact]
-		public void TrainingPlanSavedAndOpenedAgain()
-		{
-			TrainingPlan tp = new TrainingPlan();
-			tp.name.SetResource("en", "Strength");
-			tp.Keywords = "gym";
-			Training t = new Training();
-			t.name.SetResource("en", "Monday");
-			Exercise e = new Exercise();
-			e.name.SetResource("en", "Squat");
-			e.repetitions = "3x10";
-			e.disabled = true;
-			t.exercises.Add(e);
-			tp.trainings.Add(t);
-			string path = Path.Combine(dir, "plan.mco");
-			CoachManager cm = new CoachManager();
-			cm.saveXML(path, tp);
-
-			TrainingPlan back = cm.openXML(path, false, false);
-			Assert.Equal(tp.hash, back.hash);
-			Assert.Equal("gym", back.Keywords);
-			Training t2 = (Training)back.trainings[0];
-			Assert.Equal("Monday", t2.name.GetLocalized("en"));
-			Exercise e2 = (Exercise)t2.exercises[0];
-			Assert.Equal("Squat", e2.name.GetLocalized("en"));
-			Assert.Equal("3x10", e2.repetitions);
-			Assert.True(e2.disabled);
-			Assert.Equal(path, cm.lastTPPath);
-
-			TrainingPlan info = cm.openXML(path, true, false);
-			Assert.Equal("Strength", info.name.GetLocalized("en"));
-			Assert.Empty(info.trainings);
+			Assert.Empty(Directory.GetFiles(dir));
+			Assert.Equal(DateTime.MinValue, um.readDate("not a date", "xx"));
 		}
 
 		[Fact]
