@@ -97,28 +97,16 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
-		public void DesignIntroductionAndLinksAreStored()
-		{
-			BlogManager.CreateBlog("dora", "pw", "en-US");
-			Assert.Equal("", BlogManager.SetDesign("dora", "pw", "forest"));
-			Assert.Equal("", BlogManager.SetUserInfo("dora", "pw", "I run."));
-			Assert.Equal("", BlogManager.SetLinks("dora", "pw", "Club#club.example.org~"));
-			Assert.Equal("accDenied", BlogManager.SetDesign("dora", "wrong", "california"));
-			UsersettingsManager us = Blog("dora");
-			Assert.Equal("forest", us.US.Design);
-			Assert.Equal("I run.", us.US.Introduction);
-			Assert.Equal("Club#club.example.org~", us.US.Links);
-		}
-
-		[Fact]
-		public void JournalPageShowsResultsNoteImageLinksAndDesign()
+		public void JournalPageShowsResultsNoteImageIntroductionLinksAndDesign()
 		{
 			BlogManager.CreateBlog("emil", "pw", "en-US");
 			Add("emil", "e1", StatisticsEntry.EntryType.StatsEntry, "Weight", 75.5f, "", "");
 			Add("emil", "e2", StatisticsEntry.EntryType.NotesEntry, "Notes", 0f, "Felt strong", "");
 			Add("emil", "e3", StatisticsEntry.EntryType.ImageEntry, "Photo", 0f, "Morning run", "C:\\data\\AB12.jpg");
-			BlogManager.SetDesign("emil", "pw", "forest");
-			BlogManager.SetLinks("emil", "pw", "Club#club.example.org~");
+			Assert.Equal("", BlogManager.SetDesign("emil", "pw", "forest"));
+			Assert.Equal("", BlogManager.SetUserInfo("emil", "pw", "I run."));
+			Assert.Equal("", BlogManager.SetLinks("emil", "pw", "Club#club.example.org~"));
+			Assert.Equal("accDenied", BlogManager.SetDesign("emil", "wrong", "california"));
 
 			string html = Render("emil");
 
@@ -127,6 +115,7 @@ namespace myCoach.Tests
 			Assert.Contains("<img src=\"img.aspx?f=blogs/emil/files/AB12.jpg\"", html);
 			Assert.Contains("Morning run", html);
 			Assert.Contains("href=\"designs/forest.css\"", html);
+			Assert.Contains("<div class=\"introduction\">I run.</div>", html);
 			Assert.Contains("<a href=\"http://club.example.org\" class=\"userLinks\">Club</a>", html);
 		}
 
