@@ -40,14 +40,7 @@ namespace myCoach.Tests
 
 		private static Training AddTraining(string name, params string[] exercises)
 		{
-			Training t = new Training();
-			t.name.SetResource(name);
-			foreach (string n in exercises)
-			{
-				Exercise ex = new Exercise();
-				ex.name.SetResource(n);
-				t.exercises.Add(ex);
-			}
+			Training t = ProgramFolder.NewTraining(name, exercises);
 			CoachManager.GetInstance().TP.trainings.Add(t);
 			return t;
 		}

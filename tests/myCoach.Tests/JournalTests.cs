@@ -47,20 +47,9 @@ namespace myCoach.Tests
 
 		private pages.Body Body { get { return Find<pages.Body>(app.panelTP, null); } }
 
-		// A click on a button of a page of the (unshown) main window.
-		private static void Click(Control button)
-		{
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-		}
-
-		// A click on a journal toolbar button, raised as the toolbar raises it.
 		private void Toolbar(string tag)
 		{
-			ToolBar tb = Find<ToolBar>(app.journal, null);
-			foreach (ToolBarButton b in tb.Buttons)
-				if ((string)b.Tag == tag)
-					typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance)
-						.Invoke(tb, new object[] { new ToolBarButtonClickEventArgs(b) });
+			Ui.Press(Find<ToolBar>(app.journal, null), tag);
 		}
 
 		private MenuItem Insert(string text)
@@ -71,22 +60,6 @@ namespace myCoach.Tests
 						if (m.Text == text)
 							return m;
 			return null;
-		}
-
-		// Answers the next modal dialog of type T (a form or the message box) once it is shown.
-		private static void Answer<T>(Action<T> answer) where T : Form
-		{
-			Timer t = new Timer();
-			t.Interval = 50;
-			t.Tick += delegate {
-				foreach (Form f in Application.OpenForms)
-					if (f is T && f.Modal) {
-						t.Stop();
-						answer((T)f);
-						return;
-					}
-			};
-			t.Start();
 		}
 
 		private void DoubleClick(int row, int col)
@@ -114,9 +87,9 @@ namespace myCoach.Tests
 			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
 			Assert.Equal("weight", se.exercisehash);
 			Assert.Same(se, Grid.Rows[1].Tag);
-			Click(Find<Button>(app.journal, "btnDateDown"));
+			Ui.Click(Find<Button>(app.journal, "btnDateDown"));
 			Assert.Equal(1, Grid.RowsCount);
-			Click(Find<Button>(app.journal, "btnDateUp"));
+			Ui.Click(Find<Button>(app.journal, "btnDateUp"));
 			Assert.Equal(2, Grid.RowsCount);
 			Find<ComboBox>(app.journal, "cmbGroup").SelectedIndex = 0;
 			ComboBox category = Find<ComboBox>(app.journal, "cmbCategory");
@@ -148,7 +121,7 @@ namespace myCoach.Tests
 		public void NotesCellOpensTheNotesOfTheEntry()
 		{
 			Toolbar("tbJournalAddMemo");
-			Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "rest day"; d.DialogResult = DialogResult.OK; });
+			Ui.Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "rest day"; d.DialogResult = DialogResult.OK; });
 
 			DoubleClick(1, NOTES);
 
@@ -162,7 +135,7 @@ namespace myCoach.Tests
 			string jpg = ProgramFolder.PathOf("data", "pic.jpg");
 			using (Bitmap bmp = new Bitmap(64, 48))
 				bmp.Save(jpg, System.Drawing.Imaging.ImageFormat.Jpeg);
-			Answer<ImageStatsEntry>(delegate(ImageStatsEntry d) { d.Path = jpg; d.Notes = "front"; d.DialogResult = DialogResult.OK; });
+			Ui.Answer<ImageStatsEntry>(delegate(ImageStatsEntry d) { d.Path = jpg; d.Notes = "front"; d.DialogResult = DialogResult.OK; });
 
 			Insert("&Picture...").PerformClick();
 
@@ -170,7 +143,7 @@ namespace myCoach.Tests
 			Assert.Equal(StatisticsEntry.EntryType.ImageEntry, se.Type);
 			Assert.True(File.Exists(se.path) && File.Exists(se.path + ".thumb"));
 			Assert.Equal("front", Grid[1, NOTES].Value);
-			Answer<ImageStatsEntry>(delegate(ImageStatsEntry d) { d.Notes = d.Path == se.path ? "side" : "?"; d.DialogResult = DialogResult.OK; });
+			Ui.Answer<ImageStatsEntry>(delegate(ImageStatsEntry d) { d.Notes = d.Path == se.path ? "side" : "?"; d.DialogResult = DialogResult.OK; });
 			DoubleClick(1, VALUE);
 			Assert.Equal("side", se.notes);
 			File.Delete(se.path);
@@ -180,7 +153,7 @@ namespace myCoach.Tests
 		[Fact]
 		public void InsertNoteAndInsertGoalShowTheirEntryInTheJournal()
 		{
-			Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "menu note"; d.DialogResult = DialogResult.OK; });
+			Ui.Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "menu note"; d.DialogResult = DialogResult.OK; });
 			Insert("&Note...").PerformClick();
 			Assert.Equal("menu note", Grid[1, NOTES].Value);
 			Insert("&Goal...").PerformClick();
@@ -198,7 +171,7 @@ namespace myCoach.Tests
 			object kept = stats[0];
 			Grid.Rows[1].Select = false;
 
-			Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.Yes; });
+			Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.Yes; });
 			Toolbar("tbJournalDeleteEntry");
 
 			Assert.Same(kept, Assert.Single(stats));
@@ -219,7 +192,7 @@ namespace myCoach.Tests
 			StatisticsEntry other = Entry("weight", 0, now);
 			other.userhash = "someone else";
 
-			Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
+			Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
 			Toolbar("tbJournalCleanUp");
 
 			Assert.Equal(new object[] { valued, noted, note, other }, stats.ToArray());
@@ -230,13 +203,7 @@ namespace myCoach.Tests
 		public void InsertResultsAddsTodaysRowsForTheTrainingOnce()
 		{
 			TrainingPlan tp = new TrainingPlan();
-			Training t = new Training();
-			foreach (string name in new string[] { "Bench press", "Pull-ups" }) {
-				Exercise ex = new Exercise();
-				ex.name.SetResource(name);
-				t.exercises.Add(ex);
-			}
-			tp.trainings.Add(t);
+			tp.trainings.Add(ProgramFolder.NewTraining("Upper body", "Bench press", "Pull-ups"));
 			app.selectTrainingPlan(tp);
 
 			Insert("&Result").MenuItems[0].PerformClick();
@@ -250,7 +217,7 @@ namespace myCoach.Tests
 		[Fact]
 		public void InsertBodyMeasurementsAddsFilledFieldsAndTheGraphButtonShowsOne()
 		{
-			Answer<BodyEntries>(delegate(BodyEntries d) {
+			Ui.Answer<BodyEntries>(delegate(BodyEntries d) {
 				foreach (Control c in d.Controls)
 					if (c.Tag is BodyStatsItem && ((BodyStatsItem)c.Tag).hash == "weight")
 						c.Text = "71";
@@ -263,7 +230,7 @@ namespace myCoach.Tests
 			Assert.Equal(71f, se.value);
 			Assert.Equal("71", Find<TextBox>(Body, "txtBodyWeight").Text);
 			Body.mainForm = app;
-			Click(Find<Button>(Body, "btnViewWaistOnGraph"));
+			Ui.Click(Find<Button>(Body, "btnViewWaistOnGraph"));
 			Assert.Equal("waist", app.zgraph.Category.hash);
 			Assert.Same(app.panelTP, app.zgraph.Parent);
 		}

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using CoachLib;
 using myCoach.pages;
@@ -49,14 +48,6 @@ namespace myCoach.Tests
 			return parent.Controls.Find(name, true)[0];
 		}
 
-		private static void Click(Control page, string toolbar, string handler, string tag)
-		{
-			foreach (ToolBarButton b in ((ToolBar)Find(page, toolbar)).Buttons)
-				if ((string)b.Tag == tag)
-					page.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-						.Invoke(page, new object[] { page, new ToolBarButtonClickEventArgs(b) });
-		}
-
 		private static FeedSourceItem AddFeed(NewsConfig dialog, string name, string url)
 		{
 			Find(dialog, "txtName").Text = name;
@@ -101,7 +92,7 @@ namespace myCoach.Tests
 			((Button)Find(dialog, "btnRemove")).PerformClick();
 			dialog.Close();
 
-			Click(reader, "tbNews", "tbNews_ButtonClick", "tbNewsRefresh");
+			Ui.Press((ToolBar)Find(reader, "tbNews"), "tbNewsRefresh");
 
 			Assert.Equal(2, UsersettingsManager.GetInstance().US.FeedSources.Count);
 			Assert.True(File.Exists(ProgramFolder.PathOf("news", running.Hash + ".xml")));
@@ -120,9 +111,9 @@ namespace myCoach.Tests
 			UsersettingsManager.GetInstance().US.FeedSources.Add(ok.Hash, ok);
 			RssReader reader = new RssReader();
 
-			Click(reader, "tbNews", "tbNews_ButtonClick", "tbNewsRefresh");
+			Ui.Press((ToolBar)Find(reader, "tbNews"), "tbNewsRefresh");
 			Assert.True(File.Exists(ProgramFolder.PathOf("news", ok.Hash + ".xml")));
-			Click(reader, "tbNews", "tbNews_ButtonClick", "tbNewsClearCache");
+			Ui.Press((ToolBar)Find(reader, "tbNews"), "tbNewsClearCache");
 
 			Assert.Empty(Directory.GetFiles(ProgramFolder.PathOf("news")));
 			Today today = new Today();
@@ -135,7 +126,7 @@ namespace myCoach.Tests
 		{
 			AppForm form = new AppForm();
 
-			Click(form, "tbMain", "tbMain_ButtonClick", "tbUpdate");
+			Ui.Press((ToolBar)Find(form, "tbMain"), "tbUpdate");
 
 			Conf conf = (Conf)Find(form, "conf");
 			Assert.Same(Find(form, "panelTP"), conf.Parent);

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CoachLib;
 using myCoach.pages;
@@ -44,34 +43,14 @@ namespace myCoach.Tests
 			tp.name.SetResource(name);
 			tp.TrainingList = trainingList;
 			foreach (string training in new string[] { "Monday", "Friday" })
-			{
-				Training t = new Training();
-				t.name.SetResource(training);
-				foreach (string exercise in exercises)
-				{
-					Exercise ex = new Exercise();
-					ex.name.SetResource(exercise);
-					ex.repetitions = "3x10";
-					t.exercises.Add(ex);
-				}
-				tp.trainings.Add(t);
-			}
+				tp.trainings.Add(ProgramFolder.NewTraining(training, exercises));
 			new CoachManager().saveXML(file, tp);
 			return file;
 		}
 
-		private static void Invoke(object control, string method, EventArgs e)
-		{
-			control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { e.GetType() }, null)
-				.Invoke(control, new object[] { e });
-		}
-
 		private void Press(string button)
 		{
-			ToolBar bar = (ToolBar)editor.Controls.Find("tbEditTp", true)[0];
-			foreach (ToolBarButton b in bar.Buttons)
-				if ((string)b.Tag == button)
-					Invoke(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(b));
+			Ui.Press((ToolBar)editor.Controls.Find("tbEditTp", true)[0], button);
 		}
 
 		private static string Names(TrainingPlan tp)
@@ -104,18 +83,9 @@ namespace myCoach.Tests
 			string file = Plan(ProgramFolder.PathOf("plans", "core.mco"), "Core", false, "Plank");
 			app.plans.refreshTPList();
 			app.plans.lstTPS.Items[0].Selected = true;
-			// answers the "delete?" question with OK
-			Timer answer = new Timer();
-			answer.Interval = 100;
-			answer.Tick += delegate
-			{
-				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-				if (box != null) box.DialogResult = DialogResult.OK;
-			};
-			answer.Start();
+			Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
 
-			Invoke(app.plans.Controls.Find("btnRemoveTP", true)[0], "OnClick", EventArgs.Empty);
-			answer.Dispose();
+			Ui.Click(app.plans.Controls.Find("btnRemoveTP", true)[0]);
 
 			Assert.False(File.Exists(file));
 			Assert.Empty(app.plans.lstTPS.Items);

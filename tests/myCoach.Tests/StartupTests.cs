@@ -24,28 +24,13 @@ namespace myCoach.Tests
 			((Button)form.Controls[button]).PerformClick();
 		}
 
-		private static Training NewTraining(string name, params string[] exercises)
-		{
-			Training t = new Training();
-			t.name.SetResource(name);
-			t.hash = IdGenerator.GenerateHash();
-			foreach (string e in exercises) {
-				Exercise ex = new Exercise();
-				ex.name.SetResource(e);
-				ex.repetitions = "3x10";
-				t.exercises.Add(ex);
-			}
-			return t;
-		}
-
 		/// <summary>A plan of two trainings saved in plans\, and a user made and signed in as on a first start.</summary>
 		private TrainingPlan FirstStart()
 		{
 			TrainingPlan tp = new TrainingPlan();
 			tp.name.SetResource("Strength");
-			tp.hash = IdGenerator.GenerateHash();
-			tp.trainings.Add(NewTraining("Upper body", "Push-ups", "Pull-ups"));
-			tp.trainings.Add(NewTraining("Legs", "Squats"));
+			tp.trainings.Add(ProgramFolder.NewTraining("Upper body", "Push-ups", "Pull-ups"));
+			tp.trainings.Add(ProgramFolder.NewTraining("Legs", "Squats"));
 			new CoachManager().saveXML(ProgramFolder.PathOf("plans", "strength.mco"), tp);
 
 			using (UserWizard uw = new UserWizard()) {
