@@ -13,18 +13,16 @@ namespace myCoach.Tests
 	public class NewsTests : IDisposable
 	{
 		private readonly ProgramFolder folder = new ProgramFolder();
-		private readonly string feeds = Path.Combine(Path.GetTempPath(), "myc-feeds-" + Guid.NewGuid().ToString("N"));
+		private readonly string feeds = ProgramFolder.PathOf("data");
 
 		public NewsTests()
 		{
-			Directory.CreateDirectory(feeds);
 			NewsManager.GetInstance().NewsSources.Clear();
 		}
 
 		public void Dispose()
 		{
 			NewsManager.GetInstance().NewsSources.Clear();
-			Directory.Delete(feeds, true);
 			folder.Dispose();
 		}
 

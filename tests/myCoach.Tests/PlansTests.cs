@@ -15,13 +15,11 @@ namespace myCoach.Tests
 	public class PlansTests : IDisposable
 	{
 		private readonly ProgramFolder folder = new ProgramFolder();
-		private readonly string outside = Path.Combine(Path.GetTempPath(), "myc-" + Guid.NewGuid().ToString("N"));
 		private readonly AppForm app = new AppForm();
 		private readonly PlanEdit editor;
 
 		public PlansTests()
 		{
-			Directory.CreateDirectory(outside);
 			editor = (PlanEdit)app.Controls.Find("planEdit", true)[0];
 			// as Form1_Load wires them
 			app.plans.mainForm = app;
@@ -33,7 +31,6 @@ namespace myCoach.Tests
 		public void Dispose()
 		{
 			app.Dispose();
-			Directory.Delete(outside, true);
 			folder.Dispose();
 		}
 
@@ -68,7 +65,7 @@ namespace myCoach.Tests
 		[Fact]
 		public void ImportCopiesThePlanIntoPlansAndTheListShowsIt()
 		{
-			string file = Plan(Path.Combine(outside, "marathon.mco"), "Marathon", false, "Jog");
+			string file = Plan(ProgramFolder.PathOf("data", "marathon.mco"), "Marathon", false, "Jog");
 
 			app.plans.importFile(file);
 			app.plans.refreshTPList();

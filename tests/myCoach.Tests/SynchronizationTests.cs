@@ -10,24 +10,20 @@ namespace myCoach.Tests
 {
 	public class SynchronizationTests : IDisposable
 	{
-		private readonly string device = Path.Combine(Path.GetTempPath(), "myc-device-" + Guid.NewGuid().ToString("N"));
-		private readonly string work = Path.Combine(Path.GetTempPath(), "myc-" + Guid.NewGuid().ToString("N"));
-		private readonly string plans = Path.Combine(Application.StartupPath, "plans");
+		private readonly ProgramFolder folder = new ProgramFolder();
+		private readonly string device = ProgramFolder.PathOf("data", "device");
 
 		public SynchronizationTests()
 		{
-			Directory.CreateDirectory(work);
 			Environment.SetEnvironmentVariable("MYCOACH_DEVICE", device);
 		}
 
 		public void Dispose()
 		{
 			Environment.SetEnvironmentVariable("MYCOACH_DEVICE", null);
-			foreach (string dir in new string[] { device, work, plans })
-				if (Directory.Exists(dir))
-					Directory.Delete(dir, true);
 			foreach (string file in new string[] { "myCoachMobile.exe", "myCoach.ini" })
 				File.Delete(Path.Combine(Application.StartupPath, file));
+			folder.Dispose();
 		}
 
 		private static StatisticsEntry Entry(float value)
@@ -51,13 +47,12 @@ namespace myCoach.Tests
 			UsersettingsManager exporter = new UsersettingsManager();
 			StatisticsEntry same = Entry(1), changed = Entry(2), deleted = Entry(3);
 			exporter.US.statistics.AddRange(new object[] { same, changed, deleted });
-			UsersettingsManager.GetInstance().US = new Usersettings();
 			UsersettingsManager.GetInstance().US.statistics.AddRange(new object[] { Copy(same), Copy(changed), Copy(deleted) });
 			same.value = 100;
 			changed.value = 20;
 			changed.dirty = true;
 			deleted.deleted = true;
-			string file = Path.Combine(work, "export.mycRes");
+			string file = ProgramFolder.PathOf("data", "export.mycRes");
 			exporter.saveUserSettingsXML(file);
 
 			mycSynchronization.Synchronize(file);
@@ -84,7 +79,6 @@ namespace myCoach.Tests
 			Assert.True(sync.CheckMycMobile());
 
 			StatisticsEntry onDesktop = Entry(1);
-			UsersettingsManager.GetInstance().US = new Usersettings();
 			UsersettingsManager.GetInstance().US.statistics.Add(onDesktop);
 			UsersettingsManager mobile = new UsersettingsManager();
 			StatisticsEntry changed = Copy(onDesktop);
@@ -92,8 +86,7 @@ namespace myCoach.Tests
 			changed.dirty = true;
 			mobile.US.statistics.Add(changed);
 			mobile.saveUserSettingsXML(Path.Combine(device, "myCoach", "myCoach.settings"));
-			Directory.CreateDirectory(plans);
-			new CoachManager().saveXML(Path.Combine(plans, "week.mco"), new TrainingPlan());
+			new CoachManager().saveXML(ProgramFolder.PathOf("plans", "week.mco"), new TrainingPlan());
 
 			sync.Synchronize();
 			Assert.Equal(7f, onDesktop.value);
