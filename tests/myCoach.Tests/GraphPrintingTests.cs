@@ -102,11 +102,8 @@ namespace myCoach.Tests
 				Usersettings us = UsersettingsManager.GetInstance().US;
 				TrainingPlan tp = CoachManager.GetInstance().TP;
 				tp.name.SetResource("Winter plan");
-				Training monday = new Training();
-				monday.name.SetResource("Monday");
-				Exercise squat = Squat();
-				monday.exercises.Add(squat);
-				tp.trainings.Add(monday);
+				tp.trainings.Add(ProgramFolder.NewTraining("Monday", "Squat"));
+				Exercise squat = (Exercise)((Training)tp.trainings[0]).exercises[0];
 				Entry(us.Hash, squat, 42, 1);
 				Graph graph = new Graph();
 				graph.Category = squat;
