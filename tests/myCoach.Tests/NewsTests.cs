@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using CoachLib;
 using myCoach.pages;
@@ -14,18 +13,16 @@ namespace myCoach.Tests
 	public class NewsTests : IDisposable
 	{
 		private readonly ProgramFolder folder = new ProgramFolder();
-		private readonly string feeds = Path.Combine(Path.GetTempPath(), "myc-feeds-" + Guid.NewGuid().ToString("N"));
+		private readonly string feeds = ProgramFolder.PathOf("data");
 
 		public NewsTests()
 		{
-			Directory.CreateDirectory(feeds);
 			NewsManager.GetInstance().NewsSources.Clear();
 		}
 
 		public void Dispose()
 		{
 			NewsManager.GetInstance().NewsSources.Clear();
-			Directory.Delete(feeds, true);
 			folder.Dispose();
 		}
 
@@ -47,14 +44,6 @@ namespace myCoach.Tests
 		private static Control Find(Control parent, string name)
 		{
 			return parent.Controls.Find(name, true)[0];
-		}
-
-		private static void Click(Control page, string toolbar, string handler, string tag)
-		{
-			foreach (ToolBarButton b in ((ToolBar)Find(page, toolbar)).Buttons)
-				if ((string)b.Tag == tag)
-					page.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-						.Invoke(page, new object[] { page, new ToolBarButtonClickEventArgs(b) });
 		}
 
 		private static FeedSourceItem AddFeed(NewsConfig dialog, string name, string url)
@@ -101,7 +90,7 @@ namespace myCoach.Tests
 			((Button)Find(dialog, "btnRemove")).PerformClick();
 			dialog.Close();
 
-			Click(reader, "tbNews", "tbNews_ButtonClick", "tbNewsRefresh");
+			Ui.Press((ToolBar)Find(reader, "tbNews"), "tbNewsRefresh");
 
 			Assert.Equal(2, UsersettingsManager.GetInstance().US.FeedSources.Count);
 			Assert.True(File.Exists(ProgramFolder.PathOf("news", running.Hash + ".xml")));
@@ -120,9 +109,9 @@ namespace myCoach.Tests
 			UsersettingsManager.GetInstance().US.FeedSources.Add(ok.Hash, ok);
 			RssReader reader = new RssReader();
 
-			Click(reader, "tbNews", "tbNews_ButtonClick", "tbNewsRefresh");
+			Ui.Press((ToolBar)Find(reader, "tbNews"), "tbNewsRefresh");
 			Assert.True(File.Exists(ProgramFolder.PathOf("news", ok.Hash + ".xml")));
-			Click(reader, "tbNews", "tbNews_ButtonClick", "tbNewsClearCache");
+			Ui.Press((ToolBar)Find(reader, "tbNews"), "tbNewsClearCache");
 
 			Assert.Empty(Directory.GetFiles(ProgramFolder.PathOf("news")));
 			Today today = new Today();
@@ -135,7 +124,7 @@ namespace myCoach.Tests
 		{
 			AppForm form = new AppForm();
 
-			Click(form, "tbMain", "tbMain_ButtonClick", "tbUpdate");
+			Ui.Press((ToolBar)Find(form, "tbMain"), "tbUpdate");
 
 			Conf conf = (Conf)Find(form, "conf");
 			Assert.Same(Find(form, "panelTP"), conf.Parent);
