@@ -55,12 +55,58 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
-		public void SaveBeforeAnyFileIsOpenDoesNothingAndAnUnreadableDateIsMinValue()
+		public void DatesRoundTripAndAnUnreadableDateIsMinValue()
 		{
 			UsersettingsManager um = new UsersettingsManager();
-			um.saveUserSettingsXML();
-			Assert.Empty(Directory.GetFiles(dir));
+			DateTime d = new DateTime(2026, 3, 4, 5, 6, 7);
+			Assert.Equal(d, um.readDate(um.writeDate(d), "US-US"));
+			Assert.Equal(DateTime.MinValue, um.readDate(um.writeDate(DateTime.MinValue), "hu-HU"));
 			Assert.Equal(DateTime.MinValue, um.readDate("not a date", "xx"));
+		}
+
+		[Fact]
+		public void MergeModeReadsIntoMergeUsAndSaveBeforeAnyFileIsOpenDoesNothing()
+		{
+			UsersettingsManager other = new UsersettingsManager();
+			other.US.Name = "other";
+			string path = Path.Combine(dir, "other.mycRes");
+			other.saveUserSettingsXML(path);
+
+			UsersettingsManager um = new UsersettingsManager();
+			um.saveUserSettingsXML();
+			Assert.Single(Directory.GetFiles(dir));
+			string ownHash = um.US.Hash;
+			um.mergeMode = true;
+			um.openUserSettingsXML(path);
+			Assert.Equal("other", um.mergeUs.Name);
+			Assert.Equal(ownHash, um.US.Hash);
+			Assert.Equal("", um.CurrentPath);
+		}
+
+		[Fact]
+		public void TrainingPlanSavedAndOpenedAgainAndInformativeLoadStopsAtThePlan()
+		{
+			TrainingPlan tp = new TrainingPlan();
+			tp.name.SetResource("en", "Strength");
+			tp.Keywords = "gym";
+			Training t = ProgramFolder.NewTraining("Monday", "Squat");
+			((Exercise)t.exercises[0]).disabled = true;
+			tp.trainings.Add(t);
+			string path = Path.Combine(dir, "plan.mco");
+			CoachManager cm = new CoachManager();
+			cm.saveXML(path, tp);
+
+			TrainingPlan back = cm.openXML(path, false, false);
+			Assert.Equal(tp.hash, back.hash);
+			Assert.Equal("gym", back.Keywords);
+			Exercise e = (Exercise)((Training)back.trainings[0]).exercises[0];
+			Assert.Equal("Squat", e.name.ToString());
+			Assert.True(e.disabled);
+			Assert.Equal(path, cm.lastTPPath);
+
+			TrainingPlan info = cm.openXML(path, true, false);
+			Assert.Equal("Strength", info.name.GetLocalized("en"));
+			Assert.Empty(info.trainings);
 		}
 
 		[Fact]
