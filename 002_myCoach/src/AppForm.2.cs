@@ -42,7 +42,7 @@ namespace myCoach
             this.tbPrint = new System.Windows.Forms.ToolBarButton();
             this.toolBarButtonAbout = new System.Windows.Forms.ToolBarButton();
             this.tbSep1 = new System.Windows.Forms.ToolBarButton();
-            System.Windows.Forms.ToolBarButton tbUpdate = new System.Windows.Forms.ToolBarButton();
+            this.tbUpdate = new System.Windows.Forms.ToolBarButton();
             this.ilToolbar = new System.Windows.Forms.ImageList(this.components);
             this.panelTP = new System.Windows.Forms.Panel();
             this.tabControl1 = new System.Windows.Forms.TabControl();
@@ -282,7 +282,7 @@ namespace myCoach
             this.tbSportsBlog,
             this.tbCalorie,
             this.tbPrint,
-            tbUpdate,
+            this.tbUpdate,
             this.toolBarButtonAbout,
             this.tbSep1});
             this.tbMain.ButtonSize = ((System.Drawing.Size)(resources.GetObject("tbMain.ButtonSize")));
@@ -375,11 +375,11 @@ namespace myCoach
             // 
             // tbUpdate
             // 
-            tbUpdate.ImageIndex = ((int)(resources.GetObject("tbUpdate.ImageIndex")));
-            tbUpdate.Style = System.Windows.Forms.ToolBarButtonStyle.ToggleButton;
-            tbUpdate.Tag = "tbUpdate";
-            tbUpdate.Text = resources.GetString("tbUpdate.Text");
-            tbUpdate.ToolTipText = resources.GetString("tbUpdate.ToolTipText");
+            this.tbUpdate.ImageIndex = ((int)(resources.GetObject("tbUpdate.ImageIndex")));
+            this.tbUpdate.Style = System.Windows.Forms.ToolBarButtonStyle.ToggleButton;
+            this.tbUpdate.Tag = "tbUpdate";
+            this.tbUpdate.Text = resources.GetString("tbUpdate.Text");
+            this.tbUpdate.ToolTipText = resources.GetString("tbUpdate.ToolTipText");
             // 
             // toolBarButtonAbout
             // 

@@ -319,7 +319,7 @@ namespace myCoach {
 			if (!plans.m_tpListLoadedF) plans.refreshTPList();		
 			clearMainFrame();
 			planEdit.Parent = panelTP;
-			planEdit.clearEditTp();	// no edit page of the last session stays open
+			planEdit.clearEditTp();	// no edit page of the last edit stays open
 			CoachLib.TrainingPlan edittp = new CoachLib.TrainingPlan();
 
 			edittp.name.SetResource("New training plan");
@@ -847,6 +847,22 @@ namespace myCoach {
 				                                                                CoachLib.IdGenerator.GenerateHash(), 
 				                                                                ac.textBoxUnit.Text );
 				usman.US.CustomStatItems.Add(newItem.hash, newItem);
+			}
+		}
+
+		void createTrainingPlanCopy(CoachLib.TrainingPlan source, CoachLib.TrainingPlan destination) 
+		{			
+			if (destination != null) {
+				destination.author                = source.author;
+				destination.authorIntroduction    = source.authorIntroduction ;
+				destination.authorWebsite         = source.authorWebsite ;
+				destination.Keywords              = source.Keywords ;
+				destination.description           = source.description;
+				destination.duration              = source.duration;
+				destination.hash                  = source.hash;
+				destination.name                  = source.name;
+				destination.trainImage	          = source.trainImage;
+				destination.trainings             = source.trainings;
 			}
 		}
 

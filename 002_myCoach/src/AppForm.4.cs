@@ -181,7 +181,7 @@ namespace myCoach
 			if (!plans.m_tpListLoadedF) plans.refreshTPList();
 			clearMainFrame();
 			planEdit.Parent = panelTP;
-			planEdit.clearEditTp();	// no edit page of the last session stays open
+			planEdit.clearEditTp();	// no edit page of the last edit stays open
 			// The editor works on a deep copy of the current plan, so edits do not touch
 			// coaman.TP until they are saved.
 			TrainingPlan mTp = (TrainingPlan)pages.PlanEdit.Copy(coaman.TP);
@@ -316,8 +316,9 @@ namespace myCoach
 
 		private void menuItemInsBodym_Click(object sender, System.EventArgs e)
 		{
+			BodyEntries be = new BodyEntries();
+			be.ShowDialog(this);
 			showBody();
-			body.btnInsertBodyStats_Click(sender, e);
 		}
 
 		private void menuItemInsGoal_Click(object sender, System.EventArgs e)

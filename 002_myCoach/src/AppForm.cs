@@ -70,6 +70,7 @@ namespace myCoach
 		private System.Windows.Forms.ToolBarButton tbStats;
 		private System.Windows.Forms.ToolBarButton tbPrint;
 		private System.Windows.Forms.ToolBarButton tbCalorie;
+		private System.Windows.Forms.ToolBarButton tbUpdate;
 		private System.Windows.Forms.MenuItem muModifyStats;
 		private System.Windows.Forms.ToolBarButton tbSep1;
 		private Globalize gb = Globalize.GetInstance();

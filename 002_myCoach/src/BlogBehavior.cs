@@ -29,7 +29,7 @@ namespace myCoach
 		public override void OnDoubleClick(SourceGrid2.PositionEventArgs e)
 		{
 			StatisticsEntry se = entry(e);
-			if (se == null || mainForm == null)
+			if (se == null)
 				return;
 			string notes = se.notes, path = se.path;
 			if (se.Type == StatisticsEntry.EntryType.ImageEntry)
@@ -53,7 +53,7 @@ namespace myCoach
 
 		private void queue(StatisticsEntry se)
 		{
-			if (mainForm != null && !mainForm.blog.blogDirty.Contains(se))
+			if (!mainForm.blog.blogDirty.Contains(se))
 				mainForm.blog.blogDirty.Add(se);
 		}
 	}

@@ -29,11 +29,7 @@ namespace myCoach
 
 		private void BlogDesign_Load(object sender, System.EventArgs e)
 		{
-			try {
-				lstDesigns.Items.AddRange(bs.GetDesigns(out images));
-			} catch (Exception ex) {
-				MessageBox.Show(this, "The blog service cannot be reached: " + ex.Message, "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Error);
-			}
+			lstDesigns.Items.AddRange(bs.GetDesigns(out images));
 			int current = lstDesigns.Items.IndexOf(UsersettingsManager.GetInstance().US.Design);
 			if (lstDesigns.Items.Count > 0)
 				lstDesigns.SelectedIndex = current > -1 ? current : 0;

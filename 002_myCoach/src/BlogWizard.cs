@@ -1,7 +1,6 @@
 namespace myCoach
 {
 	using System;
-	using System.Text.RegularExpressions;
 	using System.Windows.Forms;
 	using CoachLib;
 
@@ -40,30 +39,21 @@ namespace myCoach
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
 			string login = txtLogin.Text.Trim();
-			if (!Regex.IsMatch(login, "^[A-Za-z0-9_.-]+$") || login.IndexOf("..") >= 0) {
-				MessageBox.Show(this, "The blog name may hold letters, digits, '.', '-' and '_' only.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				return;
-			}
 			if (txtPassword.Text == "" || (rbNew.Checked && txtPassword.Text != txtPassword2.Text)) {
 				MessageBox.Show(this, "Please enter the password twice, the same both times.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			string pass = Security.Encode(txtPassword.Text);
-			try {
-				myCoach.myCoachBlogService.blogSrv bs = new myCoach.myCoachBlogService.blogSrv();
-				if (rbNew.Checked) {
-					string result = bs.CreateBlog(login, pass, gb.loadedLang.Code);
-					if (result != "") {
-						MessageBox.Show(this, result == "loginExists" ? "A blog with this name exists already." : "This blog name is not allowed.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-						return;
-					}
-				}
-				else if (!bs.ValidateAccess(login, pass)) {
-					MessageBox.Show(this, "Wrong blog name or password.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+			myCoach.myCoachBlogService.blogSrv bs = new myCoach.myCoachBlogService.blogSrv();
+			if (rbNew.Checked) {
+				string result = bs.CreateBlog(login, pass, gb.loadedLang.Code);
+				if (result != "") {
+					MessageBox.Show(this, result == "loginExists" ? "A blog with this name exists already." : "This blog name is not allowed.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
 				}
-			} catch (Exception ex) {
-				MessageBox.Show(this, "The blog service cannot be reached: " + ex.Message, "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			else if (!bs.ValidateAccess(login, pass)) {
+				MessageBox.Show(this, "Wrong blog name or password.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
 			}
 			UsersettingsManager usman = UsersettingsManager.GetInstance();

@@ -31,11 +31,7 @@ namespace myCoach
 					string file = Path.Combine(dir, "userdata.mycoach");
 					if (!File.Exists(file)) continue;
 					UsersettingsManager m = new UsersettingsManager();
-					try {
-						m.openUserSettingsXML(file);
-					} catch (Exception) {
-						continue;
-					}
+					m.openUserSettingsXML(file);
 					lstUsers.Items.Add(m.US);
 					paths.Add(file);
 				}

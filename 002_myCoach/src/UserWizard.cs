@@ -41,7 +41,7 @@ namespace myCoach
 				txtName.Text = usman.US.Name;
 				txtCountry.Text = usman.US.Country;
 				txtEmail.Text = usman.US.Email;
-				numAge.Value = Math.Max(0, Math.Min(120, usman.US.Age));
+				numAge.Value = usman.US.Age;
 				chkReporting.Checked = usman.US.AllowReporting;
 			}
 		}
@@ -243,8 +243,6 @@ namespace myCoach
 			if (editing)
 				m.saveUserSettingsXML();
 			else {
-				foreach (char c in Path.GetInvalidFileNameChars())
-					name = name.Replace(c, '_');
 				m.saveUserSettingsXML(Path.Combine(Application.StartupPath, "Users", name, "userdata.mycoach"));
 			}
 			DialogResult = DialogResult.OK;

@@ -361,43 +361,14 @@ namespace Pabo.Calendar
 				DaySelected(this, new DaySelectedEventArgs(new string[] { text }));
 		}
 
-		// Prints the shown month on one page; without an installed printer it shows the page in a preview window.
+		// Prints the shown month on one page.
 		public void Print()
 		{
 			PrintDocument doc = new PrintDocument();
 			doc.DocumentName = new DateTime(activeMonth.Year, activeMonth.Month, 1).ToString("Y", culture);
 			doc.PrintPage += new PrintPageEventHandler(doc_PrintPage);
-			bool printer = false;
-			try
-			{
-				printer = PrinterSettings.InstalledPrinters.Count > 0 && doc.PrinterSettings.IsValid;
-			}
-			catch (Exception)
-			{
-			}
-			if (printer)
-			{
-				doc.DefaultPageSettings.Landscape = true;
-				doc.Print();
-				return;
-			}
-			Bitmap page = new Bitmap(1100, 850);
-			using (Graphics g = Graphics.FromImage(page))
-			{
-				g.Clear(Color.White);
-				doc_PrintPage(doc, new PrintPageEventArgs(g, new Rectangle(50, 50, 1000, 750), new Rectangle(0, 0, 1100, 850), null));
-			}
-			Form preview = new Form();
-			preview.Text = "Print preview - " + doc.DocumentName;
-			preview.ClientSize = new Size(825, 638);
-			PictureBox pb = new PictureBox();
-			pb.Dock = DockStyle.Fill;
-			pb.SizeMode = PictureBoxSizeMode.Zoom;
-			pb.Image = page;
-			preview.Controls.Add(pb);
-			preview.ShowDialog(FindForm());
-			preview.Dispose();
-			page.Dispose();
+			doc.DefaultPageSettings.Landscape = true;
+			doc.Print();
 		}
 
 		private void doc_PrintPage(object sender, PrintPageEventArgs e)

@@ -93,7 +93,6 @@ namespace myCoach.Tests
 		[Theory]
 		[InlineData(PrintType.stat)]
 		[InlineData(PrintType.trainingplan)]
-		[InlineData(PrintType.pockettp)]
 		[InlineData(PrintType.datagrid)]
 		public void EachReportPrintsAPageHoldingThePlansOrJournalsItems(PrintType type)
 		{

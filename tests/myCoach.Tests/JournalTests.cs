@@ -171,6 +171,10 @@ namespace myCoach.Tests
 			object kept = stats[0];
 			Grid.Rows[1].Select = false;
 
+			Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.No; });
+			Toolbar("tbJournalDeleteEntry");
+			Assert.Equal(2, stats.Count);
+
 			Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.Yes; });
 			Toolbar("tbJournalDeleteEntry");
 
@@ -228,7 +232,7 @@ namespace myCoach.Tests
 
 			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
 			Assert.Equal(71f, se.value);
-			Assert.Equal("71", Find<TextBox>(Body, "txtBodyWeight").Text);
+			Assert.Same(app.panelTP, Body.Parent);
 			Body.mainForm = app;
 			Ui.Click(Find<Button>(Body, "btnViewWaistOnGraph"));
 			Assert.Equal("waist", app.zgraph.Category.hash);

@@ -56,7 +56,7 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
-		public void NewsPageListsFeedsWithArticlesAndAFeedRowCollapses()
+		public void NewsPageListsFeedsCollapsedAndAFeedRowExpandsToItsArticles()
 		{
 			File.WriteAllText(ProgramFolder.PathOf("news", "feed.xml"), Rss("Running World", "Marathon record", "Ten tips"));
 			RssReader reader = new RssReader();
@@ -67,10 +67,10 @@ namespace myCoach.Tests
 			NewsSource ns = (NewsSource)NewsManager.GetInstance().NewsSources[0];
 			Assert.Equal("Running World", ns.Title);
 			Assert.Equal("Ten tips", ((NewsArticle)ns.Articles[1]).Title);
-			Assert.Equal(5, grid.RowsCount);
+			Assert.Equal(1, grid.RowsCount);
 			reader.TriggerNewsSource(ns);
 			reader.loadNews(true);
-			Assert.Equal(1, grid.RowsCount);
+			Assert.Equal(5, grid.RowsCount);
 			Today today = new Today();
 			today.showNews();
 			Assert.Equal(2, ((ListView)Find(today, "lstNews")).Items.Count);

@@ -11,7 +11,7 @@ namespace CoachLib
 		public string Copyright = "";
 		public string Published = "";
 		public string Keywords = "";
-		public bool Expanded = true;
+		public bool Expanded = false;
 		public ArrayList Articles = new ArrayList();
 	}
 	public class NewsArticle

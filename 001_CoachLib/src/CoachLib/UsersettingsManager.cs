@@ -24,7 +24,6 @@ namespace CoachLib
 		}
 
 		private static UsersettingsManager _this = null;
-		private static readonly object fileLock = new object();
 		private static XmlSerializer serializer = null;
 		private const string DateFormat = "yyyy'-'MM'-'dd'T'HH':'mm':'ss";
 
@@ -42,12 +41,9 @@ namespace CoachLib
 
 		public static UsersettingsManager GetInstance()
 		{
-			lock (fileLock)
-			{
-				if (_this == null)
-					_this = new UsersettingsManager();
-				return _this;
-			}
+			if (_this == null)
+				_this = new UsersettingsManager();
+			return _this;
 		}
 
 		private static XmlSerializer Serializer
@@ -73,23 +69,20 @@ namespace CoachLib
 		public void openUserSettingsXML(string path)
 		{
 			UserSettingsFile file;
-			lock (fileLock)
-				using (FileStream fs = File.OpenRead(path))
-					file = (UserSettingsFile)Serializer.Deserialize(fs);
-			Usersettings us = file.US ?? new Usersettings();
-			if (file.CustomStatItems != null)
-				foreach (CustomStatsItem item in file.CustomStatItems)
-					us.CustomStatItems[item.hash] = item;
-			if (file.FeedSources != null)
-				foreach (FeedSourceItem feed in file.FeedSources)
-					us.FeedSources[feed.Hash] = feed;
+			using (FileStream fs = File.OpenRead(path))
+				file = (UserSettingsFile)Serializer.Deserialize(fs);
+			Usersettings us = file.US;
+			foreach (CustomStatsItem item in file.CustomStatItems)
+				us.CustomStatItems[item.hash] = item;
+			foreach (FeedSourceItem feed in file.FeedSources)
+				us.FeedSources[feed.Hash] = feed;
 			if (mergeMode)
 			{
 				mergeUs = us;
 				return;
 			}
 			US = us;
-			Gui = file.Gui ?? new GUISettings();
+			Gui = file.Gui;
 			CurrentPath = path;
 		}
 
@@ -111,17 +104,9 @@ namespace CoachLib
 			US.CustomStatItems.Values.CopyTo(file.CustomStatItems, 0);
 			file.FeedSources = new FeedSourceItem[US.FeedSources.Count];
 			US.FeedSources.Values.CopyTo(file.FeedSources, 0);
-			string dir = Path.GetDirectoryName(Path.GetFullPath(path));
-			lock (fileLock)
-			{
-				Directory.CreateDirectory(dir);
-				string temp = path + ".tmp";
-				using (FileStream fs = File.Create(temp))
-					Serializer.Serialize(fs, file);
-				if (File.Exists(path))
-					File.Delete(path);
-				File.Move(temp, path);
-			}
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+			using (FileStream fs = File.Create(path))
+				Serializer.Serialize(fs, file);
 		}
 
 		public string writeDate(DateTime date)

@@ -1,5 +1,4 @@
-// Client proxy of the blog web service (001_CoachLib/web/blogSrv.asmx), trimmed from what
-// `wsdl -n:myCoach.myCoachBlogService` generates to the methods the program calls.
+// Client proxy of the blog web service (001_CoachLib/web/blogSrv.asmx): one SOAP call a method the program calls.
 namespace myCoach.myCoachBlogService
 {
 	using System.Web.Services;

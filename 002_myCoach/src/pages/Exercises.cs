@@ -245,12 +245,12 @@ namespace myCoach.pages
 
 		private void btnResults_Click(object sender, EventArgs e)
 		{
-			if (mainForm != null) mainForm.EnterResults();
+			mainForm.EnterResults();
 		}
 
 		private void btnEditPlan_Click(object sender, EventArgs e)
 		{
-			if (mainForm != null) mainForm.EditTrainingPlan();
+			mainForm.EditTrainingPlan();
 		}
 	}
 }

@@ -271,7 +271,7 @@ namespace myCoach.pages
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(88, 23);
             this.btnSave.TabIndex = 12;
-            this.btnSave.Text = "Save picture";
+            this.btnSave.Text = "Kép mentése";
             this.btnSave.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 

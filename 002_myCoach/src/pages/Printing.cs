@@ -40,7 +40,7 @@ namespace myCoach.pages
 				PrintTypes pt1 = new PrintTypes(PrintType.stat, "Graph");
 				PrintTypes pt2 = new PrintTypes(PrintType.trainingplan, "Training plan");
 				PrintTypes pt3 = new PrintTypes(PrintType.pockettp, "Pocket training plan");
-				PrintTypes pt4 = new PrintTypes(PrintType.datagrid, "Data grid and statistics");
+				PrintTypes pt4 = new PrintTypes(PrintType.datagrid, "Data grid and stastics");
 			
 				cmbPrint.Items.Add(pt1);
 				cmbPrint.Items.Add(pt2);

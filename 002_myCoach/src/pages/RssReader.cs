@@ -119,7 +119,7 @@ namespace myCoach.pages
 					Application.DoEvents();
 					if (pgNews.Cancelled) break;
 					if (File.Exists(myfl + fl.Hash + ".xml")) File.Delete(myfl + fl.Hash + ".xml");
-					// A feed that cannot be fetched is left out instead of ending the program.
+					// A feed that cannot be fetched is left out; the others are still fetched.
 					try { Downloader.DownloadFile(fl.Url, myfl + fl.Hash + ".xml"); } catch (Exception) {}
 				}
 			}

@@ -155,7 +155,7 @@ namespace myCoach.pages
 
 		private void lstNews_DoubleClick(object sender, EventArgs e)
 		{
-			if (mainForm != null && lstNews.SelectedItems.Count == 1)
+			if (lstNews.SelectedItems.Count == 1)
 				mainForm.OpenNews((string)lstNews.SelectedItems[0].Tag);
 		}
 	}
