@@ -59,7 +59,7 @@ namespace myCoach.Tests
 		[Fact]
 		public void MonthOpensOnTodayAndShowsWeeklyDailyAndTrainingItemsOnTheirDays()
 		{
-			CalendarItem weekly = Item(us.Hash, CalendarRepeatTypes.Weekly, 4, new DateTime(2026, 12, 1), "");
+			CalendarItem weekly = Item(us.Hash, CalendarRepeatTypes.Weekly, 4, new DateTime(2026, 12, 9), "");
 			CalendarItem daily = Item(us.Hash, CalendarRepeatTypes.Daily, 8, new DateTime(2026, 11, 24), "");
 			CalendarItem legs = Item(us.Hash, CalendarRepeatTypes.Once, -1, new DateTime(2026, 12, 14), AddTraining("Leg day").hash);
 			pages.calendar page = new pages.calendar();
@@ -70,7 +70,7 @@ namespace myCoach.Tests
 			cal.ActiveMonth.Year = 2026;
 			cal.ActiveMonth.Month = 12;
 
-			Assert.Equal("3 10 17 24 31", Days(cal, weekly));
+			Assert.Equal("10 17 24 31", Days(cal, weekly));
 			Assert.Equal("2 10 18 26", Days(cal, daily));
 			Assert.Equal("14", Days(cal, legs));
 			DateItem training = cal.GetDateInfo(new DateTime(2026, 12, 14))[0];
@@ -85,6 +85,7 @@ namespace myCoach.Tests
 			Item(us.Hash, CalendarRepeatTypes.Daily, 2, DateTime.Today.AddDays(-4), "").Text = "every 2 days";
 			Item(us.Hash, CalendarRepeatTypes.Weekly, weekday, DateTime.Today.AddDays(-30), "").Text = "weekly";
 			Item(us.Hash, CalendarRepeatTypes.Daily, 5, DateTime.Today.AddDays(5), "").Text = "not started";
+			Item(us.Hash, CalendarRepeatTypes.Weekly, weekday, DateTime.Today.AddDays(7), "").Text = "weekly, not started";
 			Item(us.Hash, CalendarRepeatTypes.Once, -1, DateTime.Today.AddDays(1), "").Text = "tomorrow";
 			Item("another user", CalendarRepeatTypes.Once, -1, DateTime.Today, "").Text = "not mine";
 

@@ -121,7 +121,7 @@ namespace myCoach.pages
 				if (ci.userhash != usman.US.Hash) continue;
 				bool due = false;
 				if (ci.repeat == CalendarRepeatTypes.Once) due = ci.StartDate.Date == today;
-				if (ci.repeat == CalendarRepeatTypes.Weekly) due = today.DayOfWeek == calendar.getweekday(ci.repeatDays);
+				if (ci.repeat == CalendarRepeatTypes.Weekly) due = today >= ci.StartDate.Date && today.DayOfWeek == calendar.getweekday(ci.repeatDays);
 				if (ci.repeat == CalendarRepeatTypes.Daily) due = ci.repeatDays > 0 && today >= ci.StartDate.Date && (today - ci.StartDate.Date).Days % ci.repeatDays == 0;
 				if (!due) continue;
 				string text = ci.Text;

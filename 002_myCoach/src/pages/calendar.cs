@@ -323,6 +323,7 @@ namespace myCoach.pages
 
 		private void addCalendarItemToCalendar(CoachLib.CalendarItem citem,DateTime date)
 		{
+			if(date<citem.StartDate.Date) return;
 			Pabo.Calendar.DateItem[] di=new Pabo.Calendar.DateItem[1];
 			di[0]=new Pabo.Calendar.DateItem();
 			di[0].Date=date;
@@ -405,7 +406,7 @@ namespace myCoach.pages
 					{
 						// Finds the first day of the month falling on the item's weekday, then
 						// adds it and the four following weeks. A first Monday on the 3rd gives
-						// the 3rd, 10th, 17th, 24th and 31st.
+						// the 3rd, 10th, 17th, 24th and 31st; dates before StartDate are skipped.
 						for(int i=1;i<8;i++)
 						{
 							DateTime date=new DateTime(this.cal.ActiveMonth.Year,this.cal.ActiveMonth.Month,i);
