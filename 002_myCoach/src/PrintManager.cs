@@ -84,6 +84,12 @@ namespace PrintManager
 		{
 			base.OnPrintPage(e);
 			Rectangle m = e.MarginBounds;
+			// On a printer Mono draws in points, whatever the page unit: lay the page out in points there.
+			if (!PrintController.IsPreview)
+			{
+				e.Graphics.PageUnit = GraphicsUnit.Point;
+				m = new Rectangle(m.X * 72 / 100, m.Y * 72 / 100, m.Width * 72 / 100, m.Height * 72 / 100);
+			}
 			if (picture != null)
 				e.Graphics.DrawImage(picture, m.Left, m.Top, m.Width, m.Width * picture.Height / picture.Width);
 			float y = m.Top;
@@ -99,7 +105,6 @@ namespace PrintManager
 					e.HasMorePages = true;
 					return;
 				}
-				// NoClip: Mono's printer graphics clip a layout rectangle in the wrong units and drop the text.
 				for (int i = 0; i < row.Length; i++)
 					e.Graphics.DrawString(row[i], font, Brushes.Black, new RectangleF(m.Left + i * w, y, w, h), new StringFormat(StringFormatFlags.NoClip));
 				y += h + font.Height / 4;

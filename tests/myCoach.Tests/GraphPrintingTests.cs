@@ -16,6 +16,7 @@ namespace myCoach.Tests
 		/// <summary>
 		/// Prints the report onto white Letter-sized bitmaps, raising its begin-print and print-page events as a
 		/// print controller would: Mono's controllers and page settings throw when no printer is installed.
+		/// The pages are drawn in points (612 x 792 at 72 dpi), as Mono's printer graphics are.
 		/// </summary>
 		private static List<Bitmap> Print(Report report)
 		{
@@ -25,7 +26,8 @@ namespace myCoach.Tests
 			PrintPageEventArgs e;
 			do
 			{
-				Bitmap page = new Bitmap(850, 1100);
+				Bitmap page = new Bitmap(612, 792);
+				page.SetResolution(72, 72);
 				Graphics g = Graphics.FromImage(page);
 				g.Clear(Color.White);
 				e = new PrintPageEventArgs(g, new Rectangle(100, 100, 650, 900), new Rectangle(0, 0, 850, 1100), null);
@@ -35,10 +37,10 @@ namespace myCoach.Tests
 			return pages;
 		}
 
-		private static bool Inked(Bitmap page)
+		private static bool Inked(Bitmap page, Rectangle area)
 		{
-			for (int x = 0; x < page.Width; x += 3)
-				for (int y = 0; y < page.Height / 3; y += 3)
+			for (int x = area.Left; x < area.Right; x += 3)
+				for (int y = area.Top; y < area.Bottom; y += 3)
 					if (page.GetPixel(x, y).GetBrightness() < 0.5)
 						return true;
 			return false;
@@ -112,7 +114,7 @@ namespace myCoach.Tests
 				List<Bitmap> pages = Print(report);
 
 				Assert.Single(pages);
-				Assert.True(Inked(pages[0]));
+				Assert.True(Inked(pages[0], new Rectangle(0, 0, 612, 264)));
 				string[] items = type == PrintType.stat ? new string[0]
 					: type == PrintType.datagrid ? new[] { "Squat", "42" } : new[] { "Winter plan", "Monday", "Squat", "3x10" };
 				Assert.Subset(new HashSet<string>(report.rows.Cast<string[]>().SelectMany(r => r).Select(c => c.Trim())), new HashSet<string>(items));
@@ -133,7 +135,10 @@ namespace myCoach.Tests
 				List<Bitmap> pages = Print(new Report(PrintType.datagrid, null, CoachManager.GetInstance().TP, us));
 
 				Assert.InRange(pages.Count, 3, 6);
-				Assert.All(pages, p => Assert.True(Inked(p)));
+				Assert.All(pages, p => Assert.True(Inked(p, new Rectangle(0, 0, 612, 264))));
+				// No row runs into the bottom margin (72 points), and the last row shows its notes in the fifth column.
+				Assert.All(pages, p => Assert.False(Inked(p, new Rectangle(0, 720, 444, 72))));
+				Assert.True(Inked(pages.Last(), new Rectangle(444, 72, 96, 648)));
 			}
 		}
 	}
