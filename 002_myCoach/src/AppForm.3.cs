@@ -368,8 +368,8 @@ namespace myCoach {
 		void loadUserTrainingplan(string tpHash)
 		{
 			menuItemInsRes.MenuItems.Clear();
-			// Does nothing when there is no last plan hash; it matches the passed hash, but only
-			// checks that the stored one is not empty.
+			// It matches the passed hash, but only checks that the stored one is not empty. With no
+			// plan of the user found there is no current plan, as on a first start.
 			if (usman.US != null && usman.US.lastTPHash != "" ) {
 				foreach(ListViewItem li in plans.lstTPS.Items) {
 					CoachLib.TrainingPlan t = (CoachLib.TrainingPlan) li.Tag;
@@ -382,10 +382,13 @@ namespace myCoach {
 						if (tp.trainings != null && tp.trainings.Count > 0) {
 							exercises.selectTraining((CoachLib.Training) tp.trainings[0]);
 						}
-						break;				
+						return;
 					}
 				}
 			}
+			coaman.lastTPPath = "";
+			selectTrainingPlan(new CoachLib.TrainingPlan());
+			exercises.selectTraining(new CoachLib.Training());
 		}
 
 		void startcmShowing() 
