@@ -1212,6 +1212,7 @@ namespace myCoach
             this.muAdduser.ShowShortcut = ((bool)(resources.GetObject("muAdduser.ShowShortcut")));
             this.muAdduser.Text = resources.GetString("muAdduser.Text");
             this.muAdduser.Visible = ((bool)(resources.GetObject("muAdduser.Visible")));
+            this.muAdduser.Click += new System.EventHandler(this.muAdduser_Click);
             // 
             // muEditUser
             // 
@@ -1221,6 +1222,7 @@ namespace myCoach
             this.muEditUser.ShowShortcut = ((bool)(resources.GetObject("muEditUser.ShowShortcut")));
             this.muEditUser.Text = resources.GetString("muEditUser.Text");
             this.muEditUser.Visible = ((bool)(resources.GetObject("muEditUser.Visible")));
+            this.muEditUser.Click += new System.EventHandler(this.muEditUser_Click);
             // 
             // muDeleteUser
             // 
@@ -1230,6 +1232,7 @@ namespace myCoach
             this.muDeleteUser.ShowShortcut = ((bool)(resources.GetObject("muDeleteUser.ShowShortcut")));
             this.muDeleteUser.Text = resources.GetString("muDeleteUser.Text");
             this.muDeleteUser.Visible = ((bool)(resources.GetObject("muDeleteUser.Visible")));
+            this.muDeleteUser.Click += new System.EventHandler(this.muDeleteUser_Click);
             // 
             // cmTrainingPlan
             // 

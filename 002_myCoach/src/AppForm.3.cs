@@ -232,7 +232,7 @@ namespace myCoach {
 				}
 
 				// now launch the login form to figure out the current user
-				Login lf = new Login();
+				Login lf = new Login(cmUsermngt);
 				// Application.Exit still lets the rest of this method run, so the setup below
 				// continues even after a cancelled login.
 				if (lf.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel) Application.Exit();

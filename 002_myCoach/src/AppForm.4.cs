@@ -426,7 +426,7 @@ namespace myCoach
 
 		private void menuItemLogout_Click(object sender, System.EventArgs e)
 		{
-			Login l=new Login();
+			Login l=new Login(cmUsermngt);
 			// Cancelling the new login ends the application, since no user would be signed in.
 			if (l.ShowDialog(this)==DialogResult.Cancel)
 				Application.Exit();
@@ -438,6 +438,22 @@ namespace myCoach
 				PublishControlsVisibility(usman.US.LoginName != "");
 				showToday();
 			}
+		}
+
+		// The user menu sits on the list of the Login shown (its Tag).
+		private void muAdduser_Click(object sender, System.EventArgs e)
+		{
+			((Login)cmUsermngt.Tag).AddUser();
+		}
+
+		private void muEditUser_Click(object sender, System.EventArgs e)
+		{
+			((Login)cmUsermngt.Tag).EditUser();
+		}
+
+		private void muDeleteUser_Click(object sender, System.EventArgs e)
+		{
+			((Login)cmUsermngt.Tag).DeleteUser();
 		}
 
 	}

@@ -8,7 +8,8 @@ namespace myCoach
 
 	/// <summary>
 	/// Lists the users under Users\ and, after the password check, saves the user signed in so far
-	/// and loads the chosen one into the shared UsersettingsManager.
+	/// and loads the chosen one into the shared UsersettingsManager. The list carries the main
+	/// window's user menu (add, edit, delete).
 	/// </summary>
 	public class Login : System.Windows.Forms.Form
 	{
@@ -22,9 +23,18 @@ namespace myCoach
 		private UsersettingsManager usman = UsersettingsManager.GetInstance();
 		private ArrayList paths = new ArrayList();
 
-		public Login()
+		public Login(ContextMenu users)
 		{
 			InitializeComponent();
+			lstUsers.ContextMenu = users;
+			users.Tag = this;
+			listUsers();
+		}
+
+		private void listUsers()
+		{
+			lstUsers.Items.Clear();
+			paths.Clear();
 			string folder = Path.Combine(Application.StartupPath, "Users");
 			if (Directory.Exists(folder))
 				foreach (string dir in Directory.GetDirectories(folder)) {
@@ -121,16 +131,50 @@ namespace myCoach
 			this.PerformLayout();
 		}
 
-		private void btnOK_Click(object sender, EventArgs e)
+		private bool passwordFits()
 		{
-			if (lstUsers.SelectedIndex < 0) return;
+			if (lstUsers.SelectedIndex < 0) return false;
 			Usersettings us = (Usersettings)lstUsers.SelectedItem;
 			if (Usersettings.encodePass(txtPassword.Text) != us.EncodedPassGUI) {
 				MessageBox.Show(this, "Wrong password.", "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				txtPassword.SelectAll();
 				txtPassword.Focus();
-				return;
+				return false;
 			}
+			return true;
+		}
+
+		public void AddUser()
+		{
+			if (new UserWizard(new UsersettingsManager()).ShowDialog(this) == DialogResult.OK) listUsers();
+		}
+
+		// The signed-in user is edited in the shared manager, so that signing in again does not
+		// save his old settings over the edit.
+		public void EditUser()
+		{
+			if (!passwordFits()) return;
+			UsersettingsManager m = usman;
+			if ((string)paths[lstUsers.SelectedIndex] != usman.CurrentPath) {
+				m = new UsersettingsManager();
+				m.openUserSettingsXML((string)paths[lstUsers.SelectedIndex]);
+			}
+			if (new UserWizard(m).ShowDialog(this) == DialogResult.OK) listUsers();
+		}
+
+		public void DeleteUser()
+		{
+			if (!passwordFits() || MessageBox.Show(this, "Delete the user " + lstUsers.SelectedItem + "?", "myCoach",
+				MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+			string file = (string)paths[lstUsers.SelectedIndex];
+			Directory.Delete(Path.GetDirectoryName(file), true);
+			if (file == usman.CurrentPath) usman.CurrentPath = "";	// nothing saves the deleted user again
+			listUsers();
+		}
+
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			if (!passwordFits()) return;
 			usman.saveUserSettingsXML();
 			usman.openUserSettingsXML((string)paths[lstUsers.SelectedIndex]);
 			DialogResult = DialogResult.OK;

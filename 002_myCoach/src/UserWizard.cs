@@ -6,8 +6,9 @@ namespace myCoach
 	using CoachLib;
 
 	/// <summary>
-	/// With no user signed in it creates one: the folder Users\&lt;name&gt;\ and its settings file.
-	/// Otherwise it edits the signed-in user and saves; an empty password keeps the old one.
+	/// With no user open in its manager (the shared one unless given) it creates one: the folder
+	/// Users\&lt;name&gt;\ and its settings file. Otherwise it edits that user and saves; an empty
+	/// password keeps the old one.
 	/// </summary>
 	public class UserWizard : System.Windows.Forms.Form
 	{
@@ -28,11 +29,14 @@ namespace myCoach
 		private System.Windows.Forms.Button btnOK;
 		private System.Windows.Forms.Button btnCancel;
 
-		private UsersettingsManager usman = UsersettingsManager.GetInstance();
+		private UsersettingsManager usman;
 		private bool editing;
 
-		public UserWizard()
+		public UserWizard() : this(UsersettingsManager.GetInstance()) { }
+
+		public UserWizard(UsersettingsManager um)
 		{
+			usman = um;
 			InitializeComponent();
 			editing = usman.CurrentPath != "";
 			if (editing) {

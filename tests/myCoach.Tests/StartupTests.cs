@@ -38,7 +38,7 @@ namespace myCoach.Tests
 				uw.Controls["txtPassword"].Text = uw.Controls["txtPassword2"].Text = "pw";
 				Click(uw, "btnOK");
 			}
-			using (Login lf = new Login()) {
+			using (Login lf = new Login(new ContextMenu())) {
 				lf.Controls["txtPassword"].Text = "pw";
 				Click(lf, "btnOK");
 			}
@@ -116,6 +116,30 @@ namespace myCoach.Tests
 			Assert.Equal("Austria", saved.US.Country);
 			Assert.Equal(pass, saved.US.EncodedPassGUI);
 			Assert.Single(Directory.GetDirectories(ProgramFolder.PathOf("Users")));
+		}
+
+		[Fact]
+		public void LogoutAddsASecondUserFromTheLoginListWhoSignsInWithNoPlan()
+		{
+			string hash = FirstStart().hash;
+			usman.US.lastTPHash = hash;
+			AppForm app = OpenLastPlan();
+			Ui.Answer<Login>(lf => {
+				ListBox users = (ListBox)lf.Controls["lstUsers"];
+				Ui.Answer<UserWizard>(uw => {
+					uw.Controls["txtName"].Text = "Bob";
+					uw.Controls["txtPassword"].Text = uw.Controls["txtPassword2"].Text = "b";
+					Ui.Click(uw.Controls["btnOK"]);
+				});
+				users.ContextMenu.MenuItems[0].PerformClick();
+				users.SetSelected(users.FindStringExact("Bob"), true);
+				lf.Controls["txtPassword"].Text = "b";
+				Ui.Click(lf.Controls["btnOK"]);
+			});
+			typeof(AppForm).GetMethod("menuItemLogout_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app, new object[] { null, EventArgs.Empty });
+			Assert.Equal("Bob", usman.US.Name);
+			Assert.Empty(CoachManager.GetInstance().TP.trainings);
+			Assert.Empty(app.exercises.lstTrainingItems.Items);
 		}
 
 		[Fact]
