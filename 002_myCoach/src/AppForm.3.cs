@@ -302,6 +302,7 @@ namespace myCoach {
 				if (!m_comboInitF) initCombos();
 				CoachLib.Training tr = (CoachLib.Training)exercises.cmbTraining.SelectedItem;
 				foreach(CoachLib.Exercise ex in tr.exercises) {
+					if (isCalendarEntryCreated(DateTime.Now, ex.hash, usman.US.Hash)) continue;
 					CoachLib.StatisticsEntry entry = new CoachLib.StatisticsEntry();
 					entry.dateadded = DateTime.Now;
 					entry.exercisehash = ex.hash;

@@ -106,6 +106,18 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
+		public void EnterResultsTwiceMakesTodaysRowsOnce()
+		{
+			app.selectTrainingPlan(Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog", "Strides"));
+			app.exercises.mainForm = app;
+
+			Ui.Click(app.exercises.Controls.Find("btnResults", true)[0]);
+			Ui.Click(app.exercises.Controls.Find("btnResults", true)[0]);
+
+			Assert.Equal(2, UsersettingsManager.GetInstance().US.statistics.Count);
+		}
+
+		[Fact]
 		public void LeavingTheEditorWithoutSavingKeepsTheCurrentPlan()
 		{
 			string file = Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog");
