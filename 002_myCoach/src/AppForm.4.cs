@@ -191,7 +191,7 @@ namespace myCoach
 			// The main toolbar stays disabled while editing, so the user cannot switch views with
 			// unsaved plan changes.
 			this.tbMain.Enabled = false;
-			planEdit.editmode = true;
+			planEdit.editmode = coaman.lastTPPath != "";
 		}
 
 

@@ -106,6 +106,19 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
+		public void SavingInTheEditorWithNoPlanOpenWritesANewPlan()
+		{
+			app.EditTrainingPlan();
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0];
+			editor.Controls.Find("textBoxTPName", true)[0].Text = "Sprint";
+
+			Press("tbTPSave");
+
+			Assert.True(File.Exists(ProgramFolder.PathOf("plans", "Sprint.mco")));
+			Assert.Equal("Sprint", app.plans.lstTPS.Items[0].Text);
+		}
+
+		[Fact]
 		public void EnterResultsTwiceMakesTodaysRowsOnce()
 		{
 			app.selectTrainingPlan(Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog", "Strides"));
