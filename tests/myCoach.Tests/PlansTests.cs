@@ -94,6 +94,8 @@ namespace myCoach.Tests
 			string file = Plan(ProgramFolder.PathOf("plans", "marathon.mco"), "Marathon", false, "Jog", "Strides");
 			app.selectTrainingPlan(file);
 			app.EditTrainingPlan();
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0];
+			editor.Controls.Find("textBoxTPName", true)[0].Text = "City marathon";
 			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0].Nodes[1].Nodes[0];
 			editor.Controls.Find("textBoxTPExerciseReps", true)[0].Text = "5x5";
 
@@ -103,6 +105,7 @@ namespace myCoach.Tests
 			Assert.Equal("Monday:Jog/3x10,Strides/3x10,Friday:Jog/5x5,Strides/3x10,", Names(back));
 			Assert.Equal(Names(back), Names(CoachManager.GetInstance().TP));
 			Assert.Equal(2, app.exercises.cmbTraining.Items.Count);
+			Assert.Equal("City marathon", app.plans.lstTPS.Items[0].Text);
 		}
 
 		[Fact]

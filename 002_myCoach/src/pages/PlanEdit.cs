@@ -639,6 +639,7 @@ switch(e.Button.Tag.ToString())
 							// save TP
 							coaman.saveXML(coaman.lastTPPath, coaman.TP);
 
+							mainForm.plans.refreshTPList();
 							// select in interface
 							mainForm.selectTrainingPlan(coaman.TP);
 
