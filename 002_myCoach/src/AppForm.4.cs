@@ -322,7 +322,7 @@ namespace myCoach
 
 		private void menuItemInsGoal_Click(object sender, System.EventArgs e)
 		{
-			showJournal();
+			if (journal.Parent != panelTP) showJournal();
 			journal.AddGoal();
 		}
 

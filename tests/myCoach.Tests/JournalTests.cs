@@ -153,13 +153,18 @@ namespace myCoach.Tests
 		[Fact]
 		public void InsertNoteAndInsertGoalShowTheirEntryInTheJournal()
 		{
+			TrainingPlan tp = new TrainingPlan();
+			tp.trainings.Add(ProgramFolder.NewTraining("Upper body", "Push-ups"));
+			app.selectTrainingPlan(tp);
 			Ui.Answer<NotesEntry>(delegate(NotesEntry d) { d.Notes = "menu note"; d.DialogResult = DialogResult.OK; });
 			Insert("&Note...").PerformClick();
 			Assert.Equal("menu note", Grid[1, NOTES].Value);
+			Find<ComboBox>(app.journal, "cmbGroup").SelectedIndex = 0;
+			Find<ComboBox>(app.journal, "cmbCategory").SelectedItem = ((Training)tp.trainings[0]).exercises[0];
 			Insert("&Goal...").PerformClick();
 
-			Assert.Equal(3, Grid.RowsCount);
-			Assert.Equal("Goal: Weight", Grid[2, 0].Value);
+			Assert.Equal(2, Grid.RowsCount);
+			Assert.Equal("Goal: Push-ups", Grid[1, 0].Value);
 			Assert.Equal(StatisticsEntry.EntryType.GoalEntry, ((StatisticsEntry)stats[1]).Type);
 		}
 
