@@ -71,8 +71,8 @@ namespace myCoach.Tests
 			{
 				string me = UsersettingsManager.GetInstance().US.Hash;
 				Exercise squat = Squat(), run = new Exercise();
-				Entry(me, squat, 60, 1);
 				Entry(me, squat, 50, 3);
+				Entry(me, squat, 60, 1);
 				Entry(me, run, 10, 2);
 				Entry("someone else", squat, 99, 2);
 				StatisticsEntry goal = Entry(me, squat, 70, 0);
@@ -87,6 +87,8 @@ namespace myCoach.Tests
 				Assert.Equal(new double[] { 50, 60 }, Enumerable.Range(0, values.Count).Select(i => values[i].Y));
 				Assert.True(values[0].X < values[1].X);
 				Assert.Equal(70, curves.OfType<ZedGraph.BarItem>().Single().Points[0].Y);
+				// the dotted goal line starts at the result within three days of the goal's start
+				Assert.Equal(60, curves.OfType<ZedGraph.LineItem>().Last().Points[1].Y);
 			}
 		}
 

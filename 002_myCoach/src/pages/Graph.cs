@@ -153,7 +153,7 @@ namespace myCoach.pages
 					//add dots when exercised
 					foreach(CoachLib.StatisticsEntry d in usman.US.statistics)
 					if (d.exercisehash==category.hash && d.Type==CoachLib.StatisticsEntry.EntryType.StatsEntry )
-					if (d.dateadded.AddDays(-3)<s.dateadded || d.dateadded.AddDays(3)>s.dateadded)
+					if (d.dateadded.AddDays(-3)<s.dateadded && d.dateadded.AddDays(3)>s.dateadded)
 					{
 						// The matched entry's value is placed at the goal's start date, not the
 						// entry's own date. Only the first match is used, because of the break.
