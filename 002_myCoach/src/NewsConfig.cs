@@ -55,7 +55,7 @@ namespace myCoach
 			feed.Keywords = txtKeywords.Text;
 			feed.Selected = true;
 			us.FeedSources.Add(feed.Hash, feed);
-			lstFeeds.Items.Add(feed, true);
+			lstFeeds.SetItemChecked(lstFeeds.Items.Add(feed), true);
 		}
 
 		private void btnRemove_Click(object sender, System.EventArgs e)
