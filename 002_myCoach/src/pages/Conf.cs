@@ -358,7 +358,6 @@ namespace myCoach.pages
 			// cmbLanguage
 			// 
 			this.cmbLanguage.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cmbLanguage.ItemHeight = 13;
 			this.cmbLanguage.Location = new System.Drawing.Point(72, 48);
 			this.cmbLanguage.Name = "cmbLanguage";
 			this.cmbLanguage.Size = new System.Drawing.Size(320, 21);
