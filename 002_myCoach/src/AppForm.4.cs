@@ -114,6 +114,8 @@ namespace myCoach
 			journal.tbJournalPublish.Enabled = setting;
 			planEdit.tbTPPublish.Visible     = setting;
 			plans.btnPublishTp.Visible       = setting;
+			body.btnPublishBodyStats.Visible = setting;
+			zgraph.btnPublishGraf.Visible    = setting;
 
 		}
 

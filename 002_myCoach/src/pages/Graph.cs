@@ -10,7 +10,7 @@ namespace myCoach.pages
 	/// </summary>
 	public class Graph : System.Windows.Forms.UserControl
 	{
-		private System.Windows.Forms.Button btnPublishGraf;
+		public System.Windows.Forms.Button btnPublishGraf;
         public ZedGraph.ZedGraphControl zedgraph;
         private GDIDB.DBGraphics memGraphics;
         private System.Windows.Forms.Button btnSave;
