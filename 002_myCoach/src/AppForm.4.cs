@@ -114,6 +114,8 @@ namespace myCoach
 			journal.tbJournalPublish.Enabled = setting;
 			planEdit.tbTPPublish.Visible     = setting;
 			plans.btnPublishTp.Visible       = setting;
+			body.btnPublishBodyStats.Visible = setting;
+			zgraph.btnPublishGraf.Visible    = setting;
 
 		}
 
@@ -191,7 +193,7 @@ namespace myCoach
 			// The main toolbar stays disabled while editing, so the user cannot switch views with
 			// unsaved plan changes.
 			this.tbMain.Enabled = false;
-			planEdit.editmode = true;
+			planEdit.editmode = coaman.lastTPPath != "";
 		}
 
 
@@ -323,7 +325,7 @@ namespace myCoach
 
 		private void menuItemInsGoal_Click(object sender, System.EventArgs e)
 		{
-			showJournal();
+			if (journal.Parent != panelTP) showJournal();
 			journal.AddGoal();
 		}
 
