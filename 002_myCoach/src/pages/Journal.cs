@@ -226,6 +226,7 @@ namespace myCoach.pages
                     stEntry.dateTo = Convert.ToDateTime(this.lstJournal[rowPos, LS_ENDDATE].Value);
 				if (this.lstJournal[rowPos, LS_NOTES] != null && this.lstJournal[rowPos, LS_NOTES].Value != null)
 					stEntry.notes = this.lstJournal[rowPos, LS_NOTES].Value.ToString();
+				stEntry.dirty = true;
 
 
 				this.usman.US.statistics[this.usman.US.statistics.IndexOf(stEntry)] = stEntry;
@@ -403,6 +404,7 @@ namespace myCoach.pages
                     if (fsp.ShowDialog(this) == DialogResult.OK)
                     {
 						s.notes = fsp.Notes;
+						s.dirty = true;
 						index = i;
 						// The loop stops only on OK. After a cancel it keeps searching for another
 						// entry with the same hash.
