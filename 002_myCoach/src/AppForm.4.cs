@@ -142,7 +142,10 @@ namespace myCoach
 			this.openFileDlg.Title = "Import";
 			this.openFileDlg.Filter = "myCoach usersettings (*.mycRes)|*.mycRes";
 			if (this.openFileDlg.ShowDialog(this) == DialogResult.OK)
+			{
 				mycSynchronization.Synchronize(this.openFileDlg.FileName);
+				journal.RefreshView();
+			}
 		}
 
 		public void OpenNotes(int rowPos, GridID gridid)

@@ -68,6 +68,22 @@ namespace myCoach.Tests
 				b.OnDoubleClick(new PositionEventArgs(new Position(row, col), Grid[row, col], Grid));
 		}
 
+		private void Type(int row, int col, object value)
+		{
+			Grid[row, col].Value = value;
+			foreach (IBehaviorModel b in Grid[row, col].Behaviors)
+				b.OnValueChanged(new PositionEventArgs(new Position(row, col), Grid[row, col], Grid));
+		}
+
+		// File→Import or File→Export with the file dialog answered by the given file.
+		private void FileMenu(string item, string dialog, string file)
+		{
+			BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+			((FileDialog)typeof(AppForm).GetField(dialog, hidden).GetValue(app)).FileName = file;
+			Ui.Answer<Form>(delegate(Form d) { ((Button)d.AcceptButton).PerformClick(); });
+			((MenuItem)typeof(AppForm).GetField(item, hidden).GetValue(app)).PerformClick();
+		}
+
 		private StatisticsEntry Entry(string hash, float value, DateTime date)
 		{
 			StatisticsEntry se = new StatisticsEntry();
@@ -106,11 +122,8 @@ namespace myCoach.Tests
 			StatisticsEntry se = (StatisticsEntry)stats[0];
 			DateTime day = DateTime.Today.AddDays(-2);
 
-			foreach (int col in new int[] { VALUE, DATE }) {
-				Grid[1, col].Value = col == VALUE ? (object)72.5f : day;
-				foreach (IBehaviorModel b in Grid[1, col].Behaviors)
-					b.OnValueChanged(new PositionEventArgs(new Position(1, col), Grid[1, col], Grid));
-			}
+			Type(1, VALUE, 72.5f);
+			Type(1, DATE, day);
 
 			Assert.Equal(72.5f, se.value);
 			Assert.Equal(day, se.dateadded);
@@ -212,6 +225,36 @@ namespace myCoach.Tests
 			Assert.Equal(2, stats.Count);
 			Assert.Equal(3, Grid.RowsCount);
 			Assert.Equal("Pull-ups", Grid[2, 0].Value);
+		}
+
+		[Fact]
+		public void ExportThenImportIntoAnotherUserBringsTheTypedResultsOnce()
+		{
+			TrainingPlan tp = new TrainingPlan();
+			tp.trainings.Add(ProgramFolder.NewTraining("Upper body", "Bench press", "Pull-ups", "Dips"));
+			app.selectTrainingPlan(tp);
+			Insert("&Result").MenuItems[0].PerformClick();
+			Toolbar("tbJournalTBAddData");
+			float[] values = { 25, 12, 18, 70 };
+			for (int row = 1; row <= 4; row++)
+				Type(row, VALUE, values[row - 1]);
+			string file = ProgramFolder.PathOf("data", "anna.mycRes");
+			FileMenu("menuItemExport", "saveFileDlg", file);
+			using (UserWizard uw = new UserWizard()) { // Anna made anew on another computer, and signed in
+				uw.Controls["txtName"].Text = "Anna";
+				uw.Show();
+				((Button)uw.Controls["btnOK"]).PerformClick();
+			}
+			UsersettingsManager.GetInstance().openUserSettingsXML(ProgramFolder.PathOf("Users", "Anna", "userdata.mycoach"));
+			app.showJournal();
+
+			FileMenu("menuItemImport", "openFileDlg", file);
+			FileMenu("menuItemImport", "openFileDlg", file);
+
+			Assert.Equal(4, UsersettingsManager.GetInstance().US.statistics.Count);
+			Assert.Equal(5, Grid.RowsCount);
+			for (int row = 1; row <= 4; row++)
+				Assert.Equal(values[row - 1], Grid[row, VALUE].Value);
 		}
 
 		[Fact]

@@ -368,6 +368,7 @@ namespace CoachLib
                             if (se.dirty)
                             {
                                 StatisticsEntry d2 = new StatisticsEntry();
+                                d2.entryHash = se.entryHash;
                                 d2.dateadded = se.dateadded;
                                 d2.dateTo = se.dateTo;
                                 d2.exercisehash = se.exercisehash;

@@ -43,22 +43,21 @@ namespace CoachLib
 						exists.exercisename = tripp.exercisename;
 						exists.notes = tripp.notes;
 						exists.Type = tripp.Type;
-						exists.userhash = tripp.userhash;
 						exists.value = tripp.value;
 						usManager.US.statistics[index]=exists;
 					}
 					else if(tripp.dirty)
 					{
-						// A dirty entry with no match is added as a new one; its entryHash is left
-						// at its default rather than taken from the file.
+						// A dirty entry with no match is added as a new one under its own entryHash.
 						StatisticsEntry newse = new StatisticsEntry();
+						newse.entryHash = tripp.entryHash;
 						newse.dateadded = tripp.dateadded;
 						newse.dateTo = tripp.dateTo;
 						newse.exercisehash = tripp.exercisehash;
 						newse.exercisename = tripp.exercisename;
 						newse.notes = tripp.notes;
 						newse.Type = tripp.Type;
-						newse.userhash = tripp.userhash;
+						newse.userhash = usManager.US.Hash;
 						newse.value = tripp.value;
 						usManager.US.statistics.Add(newse);
 					}
