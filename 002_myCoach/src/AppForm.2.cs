@@ -105,6 +105,7 @@ namespace myCoach
             this.menuItem11 = new System.Windows.Forms.MenuItem();
             this.menuItemImport = new System.Windows.Forms.MenuItem();
             this.menuItemExport = new System.Windows.Forms.MenuItem();
+            this.menuItemSync = new System.Windows.Forms.MenuItem();
             this.menuItem12 = new System.Windows.Forms.MenuItem();
             this.menuItemLogout = new System.Windows.Forms.MenuItem();
             this.menuItemExit = new System.Windows.Forms.MenuItem();
@@ -1379,6 +1380,7 @@ namespace myCoach
             this.menuItem11,
             this.menuItemImport,
             this.menuItemExport,
+            this.menuItemSync,
             this.menuItem12,
             this.menuItemLogout,
             this.menuItemExit});
@@ -1436,10 +1438,16 @@ namespace myCoach
             this.menuItemExport.Visible = ((bool)(resources.GetObject("menuItemExport.Visible")));
             this.menuItemExport.Click += new System.EventHandler(this.btnExport_Click);
             // 
+            // menuItemSync
+            // 
+            this.menuItemSync.Index = 5;
+            this.menuItemSync.Text = resources.GetString("menuItemSync.Text");
+            this.menuItemSync.Click += new System.EventHandler(this.btnSyncNow_Click);
+            // 
             // menuItem12
             // 
             this.menuItem12.Enabled = ((bool)(resources.GetObject("menuItem12.Enabled")));
-            this.menuItem12.Index = 5;
+            this.menuItem12.Index = 6;
             this.menuItem12.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItem12.Shortcut")));
             this.menuItem12.ShowShortcut = ((bool)(resources.GetObject("menuItem12.ShowShortcut")));
             this.menuItem12.Text = resources.GetString("menuItem12.Text");
@@ -1448,7 +1456,7 @@ namespace myCoach
             // menuItemLogout
             // 
             this.menuItemLogout.Enabled = ((bool)(resources.GetObject("menuItemLogout.Enabled")));
-            this.menuItemLogout.Index = 6;
+            this.menuItemLogout.Index = 7;
             this.menuItemLogout.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemLogout.Shortcut")));
             this.menuItemLogout.ShowShortcut = ((bool)(resources.GetObject("menuItemLogout.ShowShortcut")));
             this.menuItemLogout.Text = resources.GetString("menuItemLogout.Text");
@@ -1458,7 +1466,7 @@ namespace myCoach
             // menuItemExit
             // 
             this.menuItemExit.Enabled = ((bool)(resources.GetObject("menuItemExit.Enabled")));
-            this.menuItemExit.Index = 7;
+            this.menuItemExit.Index = 8;
             this.menuItemExit.Shortcut = ((System.Windows.Forms.Shortcut)(resources.GetObject("menuItemExit.Shortcut")));
             this.menuItemExit.ShowShortcut = ((bool)(resources.GetObject("menuItemExit.ShowShortcut")));
             this.menuItemExit.Text = resources.GetString("menuItemExit.Text");

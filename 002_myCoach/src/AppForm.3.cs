@@ -258,6 +258,7 @@ namespace myCoach {
 					if (syn != null) {
 						syn.ConnectEvent += new EventHandler(ConnectDevice);
 						syn.DisconnectEvent += new EventHandler(DisconnectDevice);
+						syn.UpdateStatus += new EventHandler(SyncStatus);
 					}
 					plans.refreshTPList();
 					calendar.refreshCalendar();									
@@ -342,6 +343,12 @@ namespace myCoach {
 
 		void DisconnectDevice(object sender, EventArgs e)
 		{
+		}
+
+		// the sync reports its stage as the sender
+		void SyncStatus(object sender, EventArgs e)
+		{
+			this.Text = "myCoach - " + sender;
 		}
 
 		void loadLogo() 
@@ -798,6 +805,11 @@ namespace myCoach {
 
 		private void btnSyncNow_Click(object sender, System.EventArgs e)
 		{
+			if (syn == null || !syn.DeviceAvailable()) return;
+			if (!syn.CheckMycMobile()) syn.InstallMobile();
+			syn.Synchronize();
+			syn.CommitChanges();
+			journal.RefreshView();
 		}
 
 		/// <summary>

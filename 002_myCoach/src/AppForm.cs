@@ -121,6 +121,7 @@ namespace myCoach
 		private System.Windows.Forms.MenuItem menuItemPreferences;
 		private System.Windows.Forms.MenuItem menuItemImport;
 		private System.Windows.Forms.MenuItem menuItemExport;
+		private System.Windows.Forms.MenuItem menuItemSync;
 		private System.Windows.Forms.MenuItem menuItemLogout;
 		private System.Windows.Forms.MenuItem menuItemExit;
 		private System.Windows.Forms.MenuItem menuItemInsRes;
