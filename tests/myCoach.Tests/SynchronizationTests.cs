@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using CoachLib;
 using Xunit;
@@ -30,6 +31,7 @@ namespace myCoach.Tests
 		{
 			StatisticsEntry se = new StatisticsEntry();
 			se.exercisehash = "squat";
+			se.userhash = UsersettingsManager.GetInstance().US.Hash;
 			se.value = value;
 			return se;
 		}
@@ -64,38 +66,41 @@ namespace myCoach.Tests
 		}
 
 		[Fact]
-		public void InstallSynchronizeCommitAndUninstallThroughTheDeviceFolder()
+		public void SyncNowInstallsMergesAndCommitsThroughTheDeviceFolderAndUninstallEmptiesIt()
 		{
 			Directory.CreateDirectory(device);
 			File.WriteAllText(Path.Combine(Application.StartupPath, "myCoachMobile.exe"), "mobile program");
 			File.WriteAllText(Path.Combine(Application.StartupPath, "myCoach.ini"), "\\myCoach\\");
-			Synchronization sync = Synchronization.GetInstance();
-			sync.UpdateStatus += delegate { };
-
-			sync.InstallMobile();
-			Assert.True(File.Exists(Path.Combine(device, "myCoach", "myCoachMobile.exe")));
-			Assert.True(File.Exists(Path.Combine(device, "myCoach.ini")));
-			Assert.True(File.Exists(Path.Combine(device, "Windows", "Start Menu", "Programs", "myCoach.lnk")));
-			Assert.True(sync.CheckMycMobile());
-
-			StatisticsEntry onDesktop = Entry(1);
-			UsersettingsManager.GetInstance().US.statistics.Add(onDesktop);
+			StatisticsEntry onDesktop = Entry(1), gone = Entry(2);
+			UsersettingsManager.GetInstance().US.statistics.AddRange(new object[] { onDesktop, gone });
 			UsersettingsManager mobile = new UsersettingsManager();
-			StatisticsEntry changed = Copy(onDesktop);
+			StatisticsEntry changed = Copy(onDesktop), deleted = Copy(gone), added = Entry(3);
 			changed.value = 7;
-			changed.dirty = true;
-			mobile.US.statistics.Add(changed);
+			changed.dirty = added.dirty = deleted.deleted = true;
+			mobile.US.statistics.AddRange(new object[] { changed, deleted, added });
 			mobile.saveUserSettingsXML(Path.Combine(device, "myCoach", "myCoach.settings"));
 			new CoachManager().saveXML(ProgramFolder.PathOf("plans", "week.mco"), new TrainingPlan());
+			Synchronization sync = Synchronization.GetInstance();
+			using (AppForm app = new AppForm()) {
+				// as Form1_Load takes the sync and shows its stages
+				typeof(AppForm).GetField("syn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(app, sync);
+				sync.UpdateStatus += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), app, "SyncStatus");
 
-			sync.Synchronize();
-			Assert.Equal(7f, onDesktop.value);
-			Assert.True(File.Exists(Path.Combine(device, "myCoach", "week.mco")));
+				((MenuItem)typeof(AppForm).GetField("menuItemSync", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app)).PerformClick();
 
-			sync.CommitChanges();
+				Assert.True(File.Exists(Path.Combine(device, "myCoach", "myCoachMobile.exe")));
+				Assert.True(File.Exists(Path.Combine(device, "Windows", "Start Menu", "Programs", "myCoach.lnk")));
+				Assert.True(File.Exists(Path.Combine(device, "myCoach", "week.mco")));
+				Assert.Equal("myCoach - Synchronization finished", app.Text);
+				Assert.Equal(3, ((SourceGrid2.Grid)app.journal.Controls.Find("lstJournal", true)[0]).RowsCount);
+			}
 			UsersettingsManager back = new UsersettingsManager();
 			back.openUserSettingsXML(Path.Combine(device, "myCoach", "myCoach.settings"));
-			Assert.Equal(7f, ((StatisticsEntry)back.US.statistics[0]).value);
+			foreach (System.Collections.ArrayList stats in new System.Collections.ArrayList[] { UsersettingsManager.GetInstance().US.statistics, back.US.statistics }) {
+				Assert.Equal(2, stats.Count);
+				Assert.Equal(7f, ((StatisticsEntry)stats[0]).value);
+				Assert.Equal(added.entryHash, ((StatisticsEntry)stats[1]).entryHash);
+			}
 
 			sync.UninstallMobile();
 			Assert.False(File.Exists(Path.Combine(device, "myCoach.ini")));
