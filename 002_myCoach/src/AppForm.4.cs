@@ -321,9 +321,8 @@ namespace myCoach
 
 		private void menuItemInsBodym_Click(object sender, System.EventArgs e)
 		{
-			BodyEntries be = new BodyEntries();
-			be.ShowDialog(this);
 			showBody();
+			body.btnInsertBodyStats_Click(sender, e);
 		}
 
 		private void menuItemInsGoal_Click(object sender, System.EventArgs e)

@@ -281,6 +281,7 @@ namespace myCoach.Tests
 			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
 			Assert.Equal(71f, se.value);
 			Assert.Same(app.panelTP, Body.Parent);
+			Assert.Equal("71", Find<TextBox>(Body, "txtBodyWeight").Text);
 			Body.mainForm = app;
 			Ui.Click(Find<Button>(Body, "btnViewWaistOnGraph"));
 			Assert.Equal("waist", app.zgraph.Category.hash);

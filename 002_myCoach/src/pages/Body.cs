@@ -301,7 +301,7 @@ namespace myCoach.pages
 
 		#endregion publish button handling
 
-		private void btnInsertBodyStats_Click(object sender, System.EventArgs e)
+		public void btnInsertBodyStats_Click(object sender, System.EventArgs e)
 		{
 			BodyEntries bodyEntriesDlg=new BodyEntries();
 			// The page is refreshed only when the dialog returns OK, and it then shows the newest
