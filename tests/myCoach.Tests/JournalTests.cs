@@ -103,6 +103,8 @@ namespace myCoach.Tests
 			StatisticsEntry se = (StatisticsEntry)Assert.Single(stats);
 			Assert.Equal("weight", se.exercisehash);
 			Assert.Same(se, Grid.Rows[1].Tag);
+			app.journal.RefreshCategories();
+			Assert.Equal(2, Grid.RowsCount);
 			Ui.Click(Find<Button>(app.journal, "btnDateDown"));
 			Assert.Equal(1, Grid.RowsCount);
 			Ui.Click(Find<Button>(app.journal, "btnDateUp"));

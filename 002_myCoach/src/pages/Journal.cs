@@ -102,10 +102,11 @@ namespace myCoach.pages
 		}
         public void RefreshCategories() {
             // The combo is filled first because selecting its first item raises
-            // cmbCategory_SelectedIndexChanged. initJournalList then runs afterwards and resets
-            // the grid to its header row.
+            // cmbCategory_SelectedIndexChanged. initJournalList then resets the grid to its
+            // header row, so the entries are listed again afterwards.
             this.ReloadCategoriesCombo();
             this.initJournalList();
+            this.RefreshView();
         }
 
         private void ReloadCategoriesCombo() {
@@ -277,10 +278,6 @@ namespace myCoach.pages
 						this.lstJournal[newRow, LS_VALUE] = new SourceGrid2.Cells.Real.Cell(null, null, null);
 					this.lstJournal[newRow, LS_VALUE] = new SourceGrid2.Cells.Real.Cell(stEntry.value, typeof(float));
 					this.lstJournal[newRow, LS_VALUE].Behaviors.Add(click);
-					this.lstJournal[newRow, LS_DATE] = new SourceGrid2.Cells.Real.Cell(stEntry.dateadded, typeof(System.DateTime));
-					this.lstJournal[newRow, LS_DATE].Behaviors.Add(click);
-					this.lstJournal[newRow, LS_ENDDATE] = new SourceGrid2.Cells.Real.Cell(stEntry.dateTo, typeof(System.DateTime));
-					this.lstJournal[newRow, LS_ENDDATE].Behaviors.Add(click);
 				} else {
 					
 					// Thumbnails sit next to the image as "<path>.thumb". Without one, the value
@@ -299,6 +296,10 @@ namespace myCoach.pages
 						this.lstJournal.Columns[LS_VALUE].Width = 100;
 					}
 				}
+				this.lstJournal[newRow, LS_DATE] = new SourceGrid2.Cells.Real.Cell(stEntry.dateadded, typeof(System.DateTime));
+				this.lstJournal[newRow, LS_DATE].Behaviors.Add(click);
+				this.lstJournal[newRow, LS_ENDDATE] = new SourceGrid2.Cells.Real.Cell(stEntry.dateTo, typeof(System.DateTime));
+				this.lstJournal[newRow, LS_ENDDATE].Behaviors.Add(click);
 				this.lstJournal[newRow, LS_NOTES] = new SourceGrid2.Cells.Real.Cell(stEntry.notes, null, null);
 				this.lstJournal[newRow, LS_NOTES].Behaviors.Add(click);
 				
@@ -341,9 +342,9 @@ namespace myCoach.pages
 			this.lstJournal.Columns[LS_DATE].Width = 100;
 			this.lstJournal.Columns[LS_VALUE].Width = 50;
 			this.lstJournal.Columns[LS_ENDDATE].Width = 100;
-			// The notes column takes the width left after 170 pixels. For example, a 600-pixel
-			// grid gives notes 430.
-			this.lstJournal.Columns[LS_NOTES].Width = this.lstJournal.Width - 170;
+			// The notes column takes the width left after the other columns' 350 pixels. For
+			// example, a 600-pixel grid gives notes 250.
+			this.lstJournal.Columns[LS_NOTES].Width = this.lstJournal.Width - 350;
 			// The id column is hidden at width 0, but its cell value (the entry hash) is what
 			// lookups, editing and deletion match on.
 			this.lstJournal.Columns[LS_ID].Width = 0;
@@ -398,18 +399,18 @@ namespace myCoach.pages
 				s = (StatisticsEntry)usman.US.statistics[i];
 				if (s.entryHash == entryHash)
 				{
-					NotesEntry fsp = new NotesEntry();
-
-					fsp.Notes = s.notes;
-                    if (fsp.ShowDialog(this) == DialogResult.OK)
-                    {
-						s.notes = fsp.Notes;
-						s.dirty = true;
-						index = i;
-						// The loop stops only on OK. After a cancel it keeps searching for another
-						// entry with the same hash.
-						break;
-                    }
+					using (NotesEntry fsp = new NotesEntry()) {
+						fsp.Notes = s.notes;
+						if (fsp.ShowDialog(this) == DialogResult.OK)
+						{
+							s.notes = fsp.Notes;
+							s.dirty = true;
+							index = i;
+							// The loop stops only on OK. After a cancel it keeps searching for another
+							// entry with the same hash.
+							break;
+						}
+					}
 				}
 			}
 			if (index > -1) {
@@ -450,8 +451,7 @@ namespace myCoach.pages
 						break;
 
 					case "tbJournalAddImage":
-						ImageStatsEntry fsp = new ImageStatsEntry();
-
+						using (ImageStatsEntry fsp = new ImageStatsEntry())
 						if (fsp.ShowDialog(this) == DialogResult.OK) {
 							string path = ImageWorker.ImportImage(fsp.Path,stEntry.entryHash);
 							// Photos are dated with the current time rather than the picker's
