@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using BlogEngine;
 using CoachLib;
+using SourceGrid2;
 using Xunit;
 
 namespace myCoach.Tests
@@ -155,6 +157,33 @@ namespace myCoach.Tests
 				Assert.Contains("Finish line", html);
 				Assert.Contains("designs/forest.css", html);
 				Assert.Equal(new byte[] { 0xFF, 0xD8, 0xFF }, wc.DownloadData(site + "img.aspx?f=blogs/fred/files/finish.jpg"));
+
+				// The blog page deletes two selected entries: both leave the service and the grid.
+				Assert.Equal("", bs.AddEntry("fred", "pw", dates.writeDate(DateTime.Now), dates.writeDate(DateTime.MinValue), false, "e2", "weight", "Weight",
+					"Heavy day", "", true, "StatsEntry", "user", 80f));
+				Usersettings us = UsersettingsManager.GetInstance().US = new Usersettings();
+				us.LoginName = "fred";
+				us.EncodedPass = "pw";
+				foreach (string hash in new string[] { "e1", "e2" }) {
+					StatisticsEntry se = new StatisticsEntry();
+					se.entryHash = hash;
+					se.userhash = us.Hash;
+					se.published = true;
+					us.statistics.Add(se);
+				}
+				using (pages.Blog page = new pages.Blog()) {
+					page.bsrv.Url = bs.Url;
+					page.ShowBlogPage();
+					Grid grid = (Grid)page.Controls[0].Controls["lstSportsBlog"];
+					grid.Rows[1].Select = grid.Rows[2].Select = true;
+					Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.Yes; });
+					Ui.Press((ToolBar)page.Controls[0].Controls["tbSportsBlogMenu"], "tbBlogDeleteEntry");
+					Assert.Equal(1, grid.RowsCount);
+				}
+				Assert.False(((StatisticsEntry)us.statistics[0]).published || ((StatisticsEntry)us.statistics[1]).published);
+				html = wc.DownloadString(site + "blog.aspx?login=fred&p=j");
+				Assert.DoesNotContain("Finish line", html);
+				Assert.DoesNotContain("Heavy day", html);
 			}
 			finally
 			{

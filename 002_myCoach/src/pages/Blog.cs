@@ -198,11 +198,13 @@ namespace myCoach.pages
                                             // still counts as published locally.
                                             bsrv.DeleteEntry(usman.US.LoginName, usman.US.EncodedPass, hash);
                                             ((StatisticsEntry)usman.US.statistics[selPos]).published = false;
-                                            fillSportsBlogEntries();
                                             
                                         }
                                     }
                                 }
+                                // The grid is rebuilt once all selected rows are handled, since
+                                // rebuilding removes the rows the loop still reads.
+                                fillSportsBlogEntries();
                             }
                          
 
@@ -283,15 +285,17 @@ namespace myCoach.pages
                 se = (StatisticsEntry)usman.US.statistics[i];
                 if (se.entryHash == hash)
                 {
-                    NotesEntry notesDlg = new NotesEntry();
-                    notesDlg.Notes = se.notes;
-                    // selPos is set only on OK, so a cancelled dialog leaves the entry unchanged
-                    // and the grid is not refreshed.
-                    if (notesDlg.ShowDialog(this) == DialogResult.OK)
+                    using (NotesEntry notesDlg = new NotesEntry())
                     {
-                        se.notes = notesDlg.Notes;
-                        selPos = i;
-                        break;
+                        notesDlg.Notes = se.notes;
+                        // selPos is set only on OK, so a cancelled dialog leaves the entry unchanged
+                        // and the grid is not refreshed.
+                        if (notesDlg.ShowDialog(this) == DialogResult.OK)
+                        {
+                            se.notes = notesDlg.Notes;
+                            selPos = i;
+                            break;
+                        }
                     }
                 }
             }
