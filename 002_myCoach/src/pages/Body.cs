@@ -303,7 +303,7 @@ namespace myCoach.pages
 
 		public void btnInsertBodyStats_Click(object sender, System.EventArgs e)
 		{
-			BodyEntries bodyEntriesDlg=new BodyEntries();
+			using(BodyEntries bodyEntriesDlg=new BodyEntries())
 			// The page is refreshed only when the dialog returns OK, and it then shows the newest
 			// entries up to the day already selected.
 			if(bodyEntriesDlg.ShowDialog()==DialogResult.OK)
