@@ -399,18 +399,18 @@ namespace myCoach.pages
 				s = (StatisticsEntry)usman.US.statistics[i];
 				if (s.entryHash == entryHash)
 				{
-					using (NotesEntry fsp = new NotesEntry()) {
-						fsp.Notes = s.notes;
-						if (fsp.ShowDialog(this) == DialogResult.OK)
-						{
-							s.notes = fsp.Notes;
-							s.dirty = true;
-							index = i;
-							// The loop stops only on OK. After a cancel it keeps searching for another
-							// entry with the same hash.
-							break;
-						}
-					}
+					NotesEntry fsp = new NotesEntry();
+
+					fsp.Notes = s.notes;
+                    if (fsp.ShowDialog(this) == DialogResult.OK)
+                    {
+						s.notes = fsp.Notes;
+						s.dirty = true;
+						index = i;
+						// The loop stops only on OK. After a cancel it keeps searching for another
+						// entry with the same hash.
+						break;
+                    }
 				}
 			}
 			if (index > -1) {
