@@ -105,7 +105,7 @@ namespace myCoach.Tests
 			Add("emil", "e3", StatisticsEntry.EntryType.ImageEntry, "Photo", 0f, "Morning run", "C:\\data\\AB12.jpg");
 			Assert.Equal("", BlogManager.SetDesign("emil", "pw", "forest"));
 			Assert.Equal("", BlogManager.SetUserInfo("emil", "pw", "I run."));
-			Assert.Equal("", BlogManager.SetLinks("emil", "pw", "Club#club.example.org~"));
+			Assert.Equal("", BlogManager.SetLinks("emil", "pw", "Club#club.example.org~Run & Bike#club.example.org/?a=1&b=2~"));
 			Assert.Equal("accDenied", BlogManager.SetDesign("emil", "wrong", "california"));
 
 			string html = Render("emil");
@@ -117,6 +117,13 @@ namespace myCoach.Tests
 			Assert.Contains("href=\"designs/forest.css\"", html);
 			Assert.Contains("<div class=\"introduction\">I run.</div>", html);
 			Assert.Contains("<a href=\"http://club.example.org\" class=\"userLinks\">Club</a>", html);
+			Assert.Contains("<a href=\"http://club.example.org/?a=1&amp;b=2\" class=\"userLinks\">Run &amp; Bike</a>", html);
+
+			// The hits blog.aspx counts: the ten most visited blogs, most first.
+			TopBlogs top = new TopBlogs();
+			for (int i = 1; i <= 11; i++)
+				for (int h = 0; h < i; h++) top.AddHit("blog" + i);
+			Assert.Equal(new object[] { "blog11", "blog10", "blog9", "blog8", "blog7", "blog6", "blog5", "blog4", "blog3", "blog2" }, (object[])top.TopTen());
 		}
 
 		// As blog.aspx calls it; kept apart from the constructor that sets Config.ROOT.

@@ -303,9 +303,11 @@ namespace BlogEngine
 
            if (File.Exists(uploadPath + Path.GetFileName(filename))) File.Delete(uploadPath + Path.GetFileName(filename));
 
-           FileStream fs = new FileStream(uploadPath + Path.GetFileName(filename), FileMode.Create, FileAccess.Write);
-           fs.Write(file, 0, file.Length);
-           fs.Close();
+           using (FileStream fs = new FileStream(uploadPath + Path.GetFileName(filename), FileMode.Create, FileAccess.Write))
+           {
+              fs.Write(file, 0, file.Length);
+              fs.Close();
+           }
            
            return "";
         }

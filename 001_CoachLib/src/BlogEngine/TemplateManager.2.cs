@@ -219,7 +219,7 @@ namespace BlogEngine
                      string   up    = "";
                      if (sLink[1].ToLower().StartsWith("http:") || sLink[1].ToLower().StartsWith("https:")) up = sLink[1];
                      else up = "http://" + sLink[1];
-                     links +=    "<a href=\"" + up + "\" class=\"userLinks\">" + sLink[0] + "</a>" + "<br>";
+                     links +=    "<a href=\"" + System.Web.HttpUtility.HtmlEncode(up) + "\" class=\"userLinks\">" + System.Web.HttpUtility.HtmlEncode(sLink[0]) + "</a>" + "<br>";
                   }
                }
             }

@@ -83,6 +83,8 @@ namespace BlogEngine
 			blogs.Values.CopyTo(values, 0);
 
 			Array.Sort(values, keys);
+			Array.Reverse(keys);
+			if(keys.Length > 10) Array.Resize(ref keys, 10);
 
 			
 			return keys;
