@@ -52,6 +52,17 @@ namespace myCoach.Tests
 			Assert.Equal("bpm", ((CustomStatsItem)back.US.CustomStatItems["pulse"]).measurementUnit);
 			Assert.Equal(800, back.Gui.guiwidth);
 			Assert.Equal(path, back.CurrentPath);
+
+			// Each program start (here an AppDomain of its own) makes IDs of its own.
+			string[] ids = new string[2];
+			for (int i = 0; i < 2; i++)
+			{
+				AppDomain session = AppDomain.CreateDomain("session" + i, null, AppDomain.CurrentDomain.SetupInformation);
+				session.DoCallBack(() => AppDomain.CurrentDomain.SetData("id", IdGenerator.GenerateHash()));
+				ids[i] = (string)session.GetData("id");
+				AppDomain.Unload(session);
+			}
+			Assert.NotEqual(ids[0], ids[1]);
 		}
 
 		[Fact]

@@ -9,7 +9,7 @@ namespace CoachLib
 	/// </summary>
 	public class IdGenerator
 	{
-		static int hash1 = 0;
+		static int hash1 = Guid.NewGuid().GetHashCode();
 
 		public static string GenerateHash()
 		{
