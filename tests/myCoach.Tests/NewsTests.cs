@@ -30,7 +30,7 @@ namespace myCoach.Tests
 		{
 			string items = "";
 			foreach (string a in articles)
-				items += "<item><title>" + a + "</title><link>http://example.org/" + a.Length + "</link><description>About " + a + "</description></item>";
+				items += "<item><title>" + a + "</title><link>http://example.org/" + a.Length + "</link><description>About " + a + "</description><pubDate>Sat, 02 May 2026 08:00:00 GMT</pubDate></item>";
 			return "<?xml version=\"1.0\"?><rss version=\"2.0\"><channel><title>" + title + "</title>" + items + "</channel></rss>";
 		}
 
@@ -67,6 +67,7 @@ namespace myCoach.Tests
 			NewsSource ns = (NewsSource)NewsManager.GetInstance().NewsSources[0];
 			Assert.Equal("Running World", ns.Title);
 			Assert.Equal("Ten tips", ((NewsArticle)ns.Articles[1]).Title);
+			Assert.Equal("Sat, 02 May 2026 08:00:00 GMT", ((NewsArticle)ns.Articles[1]).Published);
 			Assert.Equal(1, grid.RowsCount);
 			reader.TriggerNewsSource(ns);
 			reader.loadNews(true);

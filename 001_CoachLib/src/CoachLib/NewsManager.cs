@@ -115,6 +115,7 @@ namespace CoachLib
 						case "comments":
 							a.Comments = xmlNode.ChildNodes[i].InnerText;
 							break;
+						case "pubDate":
 						case "pubdate":
 							a.Published = xmlNode.ChildNodes[i].InnerText ;
 							break;
