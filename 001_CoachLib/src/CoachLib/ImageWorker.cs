@@ -62,6 +62,7 @@ namespace CoachLib
 					if(File.Exists(filePath+".thumb")) File.Delete(filePath+".thumb");
 					// The thumbnail sits next to the image as "<path>.thumb".
 					using (FileStream fs = File.Create(filePath+".thumb")) tImage.Save(fs, System.Drawing.Imaging.ImageFormat.Png);
+					tImage.Dispose(); bigImage.Dispose();
 					return filePath+".thumb";
 				}
 				else return "";
@@ -164,8 +165,8 @@ namespace CoachLib
 		{
 			if(File.Exists(filepath))
 			{
-				Image img = Image.FromFile(filepath);
-				return ArrayFromImage(img);
+				using (Image img = Image.FromFile(filepath))
+					return ArrayFromImage(img);
 			}
 			else
 				return null;

@@ -58,7 +58,7 @@ namespace CoachLib
 				{
 					if(item != null && item.Length > 0 && item.IndexOf("^") >= 0)
 					{
-						string[] strs = item.Split('^');
+						string[] strs = item.Split(new char[] {'^'}, 2);
 						localizedStringResource res = new localizedStringResource();
 						res.language = strs[0];
 						res.text = strs[1];

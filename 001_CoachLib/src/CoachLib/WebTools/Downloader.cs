@@ -53,20 +53,22 @@ namespace CoachLib.WebTools
             try
             {
                 //open file stream
-                FileStream fileStream = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.Read);
+                using (FileStream fileStream = new FileStream(filepath, FileMode.Open, FileAccess.Read, FileShare.Read))
+                {
 
-                //deserialise object
-                System.Runtime.Serialization.Formatters.Binary.BinaryFormatter _serializer = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-                _serializer.Binder = new DownloadInfoBinder();
-                DownloadInfo d = (DownloadInfo)_serializer.Deserialize(fileStream);
+                    //deserialise object
+                    System.Runtime.Serialization.Formatters.Binary.BinaryFormatter _serializer = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+                    _serializer.Binder = new DownloadInfoBinder();
+                    DownloadInfo d = (DownloadInfo)_serializer.Deserialize(fileStream);
 
-                //close file stream
-                fileStream.Close();
+                    //close file stream
+                    fileStream.Close();
                 
 
 
                 
-                return d;
+                    return d;
+                }
             }
             catch (Exception e)
             {
