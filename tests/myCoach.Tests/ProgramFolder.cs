@@ -74,8 +74,9 @@ namespace myCoach.Tests
 					typeof(ToolBar).GetMethod("OnButtonClick", Hidden).Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(b) });
 		}
 
-		// Answers the next modal dialog of type T (a form or the message box) once it is shown.
-		public static void Answer<T>(Action<T> answer) where T : Form
+		// Answers the next modal dialog of type T (a form or the message box) once it is shown;
+		// stop the returned timer where no such dialog is expected any more.
+		public static Timer Answer<T>(Action<T> answer) where T : Form
 		{
 			Timer t = new Timer();
 			t.Interval = 50;
@@ -88,6 +89,7 @@ namespace myCoach.Tests
 					}
 			};
 			t.Start();
+			return t;
 		}
 	}
 }

@@ -47,17 +47,21 @@ namespace myCoach.Tests
 		public void ImportMergesOnlyChangedEntriesAndRemovesDeletedOnes()
 		{
 			UsersettingsManager exporter = new UsersettingsManager();
-			StatisticsEntry same = Entry(1), changed = Entry(2), deleted = Entry(3);
-			exporter.US.statistics.AddRange(new object[] { same, changed, deleted });
-			UsersettingsManager.GetInstance().US.statistics.AddRange(new object[] { Copy(same), Copy(changed), Copy(deleted) });
+			StatisticsEntry same = Entry(1), both = Entry(4), changed = Entry(2), deleted = Entry(3);
+			exporter.US.statistics.AddRange(new object[] { same, both, changed, deleted });
+			UsersettingsManager.GetInstance().US.statistics.AddRange(new object[] { Copy(same), Copy(both), Copy(changed), Copy(deleted) });
 			same.value = 100;
 			changed.value = 20;
 			changed.dirty = true;
 			deleted.deleted = true;
+			both.deleted = both.dirty = true;
 			string file = ProgramFolder.PathOf("data", "export.mycRes");
 			exporter.saveUserSettingsXML(file);
 
+			// a failed merge shows its error in a message box
+			Timer error = Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
 			mycSynchronization.Synchronize(file);
+			error.Stop();
 
 			System.Collections.ArrayList stats = UsersettingsManager.GetInstance().US.statistics;
 			Assert.Equal(2, stats.Count);
@@ -71,13 +75,16 @@ namespace myCoach.Tests
 			Directory.CreateDirectory(device);
 			File.WriteAllText(Path.Combine(Application.StartupPath, "myCoachMobile.exe"), "mobile program");
 			File.WriteAllText(Path.Combine(Application.StartupPath, "myCoach.ini"), "\\myCoach\\");
-			StatisticsEntry onDesktop = Entry(1), gone = Entry(2);
-			UsersettingsManager.GetInstance().US.statistics.AddRange(new object[] { onDesktop, gone });
+			StatisticsEntry onDesktop = Entry(1), gone = Entry(2), goneToo = Entry(4);
+			UsersettingsManager.GetInstance().US.statistics.AddRange(new object[] { onDesktop, gone, goneToo });
+			// the desktop settings file as an earlier sync left it
+			UsersettingsManager.GetInstance().saveUserSettingsXML(Path.Combine(Directory.GetParent(Application.UserAppDataPath).FullName, "myCoach.settings"));
 			UsersettingsManager mobile = new UsersettingsManager();
-			StatisticsEntry changed = Copy(onDesktop), deleted = Copy(gone), added = Entry(3);
+			StatisticsEntry changed = Copy(onDesktop), deleted = Copy(gone), added = Entry(3), both = Copy(goneToo);
 			changed.value = 7;
 			changed.dirty = added.dirty = deleted.deleted = true;
-			mobile.US.statistics.AddRange(new object[] { changed, deleted, added });
+			both.deleted = both.dirty = true;
+			mobile.US.statistics.AddRange(new object[] { both, changed, deleted, added });
 			mobile.saveUserSettingsXML(Path.Combine(device, "myCoach", "myCoach.settings"));
 			new CoachManager().saveXML(ProgramFolder.PathOf("plans", "week.mco"), new TrainingPlan());
 			Synchronization sync = Synchronization.GetInstance();
@@ -86,7 +93,10 @@ namespace myCoach.Tests
 				typeof(AppForm).GetField("syn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(app, sync);
 				sync.UpdateStatus += (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), app, "SyncStatus");
 
+				// a failed synchronization shows its error in a message box
+				Timer error = Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
 				((MenuItem)typeof(AppForm).GetField("menuItemSync", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app)).PerformClick();
+				error.Stop();
 
 				Assert.True(File.Exists(Path.Combine(device, "myCoach", "myCoachMobile.exe")));
 				Assert.True(File.Exists(Path.Combine(device, "Windows", "Start Menu", "Programs", "myCoach.lnk")));

@@ -348,9 +348,9 @@ namespace CoachLib
                         if (se.deleted && d != null)
                             mainUm.US.statistics.Remove(d);
 
-                        // A dirty entry with a match overwrites the desktop fields in place.
-                        // Without a match it is added as a new entry.
-                        if (se.dirty && d != null)
+                        // A dirty entry with a match that is not deleted overwrites the desktop
+                        // fields in place. Without a match it is added as a new entry.
+                        else if (se.dirty && d != null)
                         {
                             int ii = mainUm.US.statistics.IndexOf(d);
                             d.dateadded = se.dateadded;

@@ -29,10 +29,10 @@ namespace CoachLib
 							break;
 						}
 					}
-					// A deleted entry is removed; if it is also dirty, the else branch below then
-					// adds it back as a new entry.
+					// A deleted entry with a match is removed, and stays removed even if it is
+					// also dirty.
 					if(tripp.deleted && exists!=null) usManager.US.statistics.Remove(exists);
-					if(tripp.dirty && exists!=null)
+					else if(tripp.dirty && exists!=null)
 					{
 						// The matched entry is updated in place, field by field; entryHash itself
 						// is never copied.
