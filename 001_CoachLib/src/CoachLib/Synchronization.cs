@@ -192,13 +192,14 @@ namespace CoachLib
                     if (System.IO.File.Exists(sourceMycFile))
                     {
                         UpdateStatus("Copying files", null);
-                        // A failed executable copy is ignored. The shortcut and settings copy
-                        // still run, and their failures go to the outer catch.
+                        // A failed executable copy is ignored when the executable is already on
+                        // the device; otherwise it goes to the outer catch, like failures of the
+                        // shortcut and settings copy.
                         try
                         {
                             (m_rapi as RAPI).CopyFileToDevice(sourceMycFile, destMycFile);
                         }
-                        catch { }
+                        catch { if (!(m_rapi as RAPI).DeviceFileExists(destMycFile)) throw; }
                         (m_rapi as RAPI).CreateDeviceShortcut("\\Windows\\Start Menu\\Programs\\myCoach.lnk", destMycFile);
                         DirectoryInfo di = new DirectoryInfo(Application.UserAppDataPath);
                         string sourceSettings = Application.StartupPath + "\\myCoach.ini";
@@ -321,8 +322,9 @@ namespace CoachLib
                 desktopSettingsFile = di.Parent.FullName + @"\myCoach.settings";
                 string mobile_settings = desktopSettingsFile + ".mobile";
                 // The device copy is fetched beside the desktop file with a ".mobile" suffix and
-                // deleted after the merge.
-                GetFileFromDevice(mobileSettingsFile, mobile_settings);
+                // deleted after the merge. A failed fetch stops the synchronization.
+                if (!GetFileFromDevice(mobileSettingsFile, mobile_settings))
+                    throw new IOException("Could not fetch " + mobileSettingsFile + " from the device");
                 
 
                 UsersettingsManager mainUm = UsersettingsManager.GetInstance();
