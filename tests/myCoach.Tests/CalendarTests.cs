@@ -61,6 +61,7 @@ namespace myCoach.Tests
 		{
 			CalendarItem weekly = Item(us.Hash, CalendarRepeatTypes.Weekly, 4, new DateTime(2026, 12, 9), "");
 			CalendarItem daily = Item(us.Hash, CalendarRepeatTypes.Daily, 8, new DateTime(2026, 11, 24), "");
+			CalendarItem dailyLater = Item(us.Hash, CalendarRepeatTypes.Daily, 5, new DateTime(2026, 12, 10), "");
 			CalendarItem legs = Item(us.Hash, CalendarRepeatTypes.Once, -1, new DateTime(2026, 12, 14), AddTraining("Leg day").hash);
 			pages.calendar page = new pages.calendar();
 			MonthCalendar cal = (MonthCalendar)Member(page, "cal");
@@ -72,6 +73,7 @@ namespace myCoach.Tests
 
 			Assert.Equal("10 17 24 31", Days(cal, weekly));
 			Assert.Equal("2 10 18 26", Days(cal, daily));
+			Assert.Equal("10 15 20 25 30", Days(cal, dailyLater));
 			Assert.Equal("14", Days(cal, legs));
 			DateItem training = cal.GetDateInfo(new DateTime(2026, 12, 14))[0];
 			Assert.Equal("Leg day", training.Text);

@@ -605,11 +605,11 @@ namespace myCoach.pages
 
 									this.usman.US.statistics.Add(se);
 								}
-						
-								// open journal for the selected day
-								mainForm.showJournal();
-								mainForm.journal.GotoDay(DateTime.Parse(selectedday));
 							}
+						
+							// open journal for the selected day
+							mainForm.showJournal();
+							mainForm.journal.GotoDay(DateTime.Parse(selectedday));
 
 							break;
 						}
