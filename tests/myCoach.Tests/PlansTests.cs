@@ -112,6 +112,9 @@ namespace myCoach.Tests
 		public void SavingInTheEditorWithNoPlanOpenWritesANewPlan()
 		{
 			app.EditTrainingPlan();
+			// keywords for the new plan, which has none, before its node is selected
+			Ui.Answer<Categories>(delegate(Categories box) { box.CategoriesString = "hills"; box.DialogResult = DialogResult.OK; });
+			Ui.Click(editor.Controls.Find("btnEditTpKeywords", true)[0]);
 			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0];
 			editor.Controls.Find("textBoxTPName", true)[0].Text = "Sprint";
 
@@ -119,6 +122,15 @@ namespace myCoach.Tests
 
 			Assert.True(File.Exists(ProgramFolder.PathOf("plans", "Sprint.mco")));
 			Assert.Equal("Sprint", app.plans.lstTPS.Items[0].Text);
+			Assert.Equal("hills", new CoachManager().openXML(ProgramFolder.PathOf("plans", "Sprint.mco"), false, true).Keywords);
+
+			// a name holding a slash still names a file in plans (a folder "Run" there takes nothing)
+			Directory.CreateDirectory(ProgramFolder.PathOf("plans", "Run"));
+			app.newTP();
+			editor.tvEditTp.SelectedNode = editor.tvEditTp.Nodes[0];
+			editor.Controls.Find("textBoxTPName", true)[0].Text = "Run/Walk";
+			Press("tbTPSave");
+			Assert.True(File.Exists(ProgramFolder.PathOf("plans", "Run_Walk.mco")));
 		}
 
 		[Fact]

@@ -343,7 +343,7 @@ namespace myCoach.pages
 		{
 			Categories c = new Categories();
 
-			c.CategoriesString = lblKeywords.Tag.ToString();
+			c.CategoriesString = "" + ((TrainingPlan)tvEditTp.Nodes[0].Tag).Keywords;
 
 			if (c.ShowDialog(this) == DialogResult.OK)
 			{
@@ -648,9 +648,10 @@ switch(e.Button.Tag.ToString())
 						}					
 						else
 						{
-							// save under different name
+							// save under different name; characters a file name can't hold (and the
+							// backslash, a separator under Mono too) become '_', so the file stays in plans
 							TrainingPlan newTP = (TrainingPlan) tp;
-							string filename = Application.StartupPath + "\\plans\\" + newTP.name.ToString() + ".mco";
+							string filename = Application.StartupPath + "\\plans\\" + string.Join("_", newTP.name.ToString().Replace('\\', '/').Split(System.IO.Path.GetInvalidFileNameChars())) + ".mco";
 
 							coaman.saveXML(filename, newTP);
 
