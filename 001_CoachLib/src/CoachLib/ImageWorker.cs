@@ -164,8 +164,8 @@ namespace CoachLib
 		{
 			if(File.Exists(filepath))
 			{
-				Image img = Image.FromFile(filepath);
-				return ArrayFromImage(img);
+				using (Image img = Image.FromFile(filepath))
+					return ArrayFromImage(img);
 			}
 			else
 				return null;

@@ -1295,7 +1295,7 @@ namespace myCoach.pages
 			this.lstAllTrain.View = System.Windows.Forms.View.Details;
 			this.lstAllTrain.Visible = ((bool)(resources.GetObject("lstAllTrain.Visible")));
 			this.lstAllTrain.Resize += new System.EventHandler(this.lstAllTrain_Resize);
-			this.lstAllTrain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.lstAllTrain_MouseDown);
+			this.lstAllTrain.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.lstAllTrain_ItemDrag);
 			this.lstAllTrain.SelectedIndexChanged += new System.EventHandler(this.lstAllTrain_SelectedIndexChanged);
 			// 
 			// columnHeader13

@@ -364,10 +364,10 @@ namespace myCoach.pages
 		}// EndMethod
 
 		// started the drag
-		private void lstAllTrain_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void lstAllTrain_ItemDrag(object sender, System.Windows.Forms.ItemDragEventArgs e)
 		{
-			// This handler is also attached to MouseMove, so a drag of the selected items starts
-			// on any press or move over a non-empty list.
+			// The list raises ItemDrag once an item is dragged with a button held, so a plain
+			// click only selects; the drag takes the selected items.
 			if(lstAllTrain.Items.Count == 0) return;
 			DragDropEffects dde = this.DoDragDrop(lstAllTrain.SelectedItems, DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Scroll);
 		}
@@ -537,10 +537,12 @@ namespace myCoach.pages
 				if (openFileDlg.ShowDialog(this) == DialogResult.OK)
 				{
 					TrainingPlan tp = (TrainingPlan)tvEditTp.SelectedNode.Tag;
-					// The plan stores the raw file bytes; only the picture box shows a copy scaled
-					// to its size.
+					// The plan stores the picture as JPEG bytes; the picture box shows a copy of
+					// them scaled to its size.
 					tp.trainImage = CoachLib.ImageWorker.ArrayFromFilePath(openFileDlg.FileName);
-					picEditTp.Image = CoachLib.ImageWorker.ConvertImage(Image.FromFile(openFileDlg.FileName), picEditTp.Width, picEditTp.Height);
+					Image full = CoachLib.ImageWorker.ImageFromByteArray(tp.trainImage);
+					picEditTp.Image = CoachLib.ImageWorker.ConvertImage(full, picEditTp.Width, picEditTp.Height);
+					if (full != picEditTp.Image) full.Dispose();
 
 					tvEditTp.SelectedNode.Tag = tp;
 				}
@@ -572,7 +574,9 @@ namespace myCoach.pages
 				{
 					Exercise ex = (Exercise)tvEditTp.SelectedNode.Tag;
 					ex.exerciseImage = CoachLib.ImageWorker.ArrayFromFilePath(openFileDlg.FileName);
-					picEditTPExercise.Image = CoachLib.ImageWorker.ConvertImage(Image.FromFile(openFileDlg.FileName), picEditTPExercise.Width, picEditTPExercise.Height);
+					Image full = CoachLib.ImageWorker.ImageFromByteArray(ex.exerciseImage);
+					picEditTPExercise.Image = CoachLib.ImageWorker.ConvertImage(full, picEditTPExercise.Width, picEditTPExercise.Height);
+					if (full != picEditTPExercise.Image) full.Dispose();
 
 					tvEditTp.SelectedNode.Tag = ex;
 				}
