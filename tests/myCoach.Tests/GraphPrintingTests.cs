@@ -74,7 +74,7 @@ namespace myCoach.Tests
 				string me = UsersettingsManager.GetInstance().US.Hash;
 				Exercise squat = Squat(), run = new Exercise();
 				Entry(me, squat, 50, 3);
-				Entry(me, squat, 60, 1);
+				StatisticsEntry sixty = Entry(me, squat, 60, 1);
 				Entry(me, run, 10, 2);
 				Entry("someone else", squat, 99, 2);
 				StatisticsEntry goal = Entry(me, squat, 70, 0);
@@ -91,6 +91,10 @@ namespace myCoach.Tests
 				Assert.Equal(70, curves.OfType<ZedGraph.BarItem>().Single().Points[0].Y);
 				// the dotted goal line starts at the result within three days of the goal's start
 				Assert.Equal(60, curves.OfType<ZedGraph.LineItem>().Last().Points[1].Y);
+				// without a result of mine near it, someone else's is not drawn on my goal line
+				UsersettingsManager.GetInstance().US.statistics.Remove(sixty);
+				graph.Category = squat;
+				Assert.Equal(1, curves.OfType<ZedGraph.LineItem>().Last().Points.Count);
 			}
 		}
 

@@ -87,7 +87,8 @@ namespace myCoach.pages
 			this.zedgraph.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The off-screen buffer is recreated at the chart's current size on every redraw, so a
 			// resize is picked up by the next drawGraph call.
-			this.memGraphics.CreateDoubleBuffer(this.CreateGraphics(), this.zedgraph.Width, this.zedgraph.Height);
+			using (Graphics g = this.CreateGraphics())
+				this.memGraphics.CreateDoubleBuffer(g, this.zedgraph.Width, this.zedgraph.Height);
 
 			this.zedgraph.GraphPane.CurveList.Clear();
 			this.zedgraph.GraphPane.GraphObjList.Clear();
@@ -132,7 +133,6 @@ namespace myCoach.pages
 					
 					ZedGraph.BoxObj bs=new ZedGraph.BoxObj(d1,(float)(this.zedgraph.GraphPane.YAxis.Scale.Min+h), Math.Abs(d2-d1),h, System.Drawing.Color.Black, System.Drawing.Color.Empty);
 					
-					this.zedgraph.GraphPane.GraphObjList.Add(bs);
 					bs.ZOrder=ZedGraph.ZOrder.C_BehindChartBorder;
 
 					this.zedgraph.GraphPane.GraphObjList.Add(bs);
@@ -152,7 +152,7 @@ namespace myCoach.pages
 					
 					//add dots when exercised
 					foreach(CoachLib.StatisticsEntry d in usman.US.statistics)
-					if (d.exercisehash==category.hash && d.Type==CoachLib.StatisticsEntry.EntryType.StatsEntry )
+					if (myHash==d.userhash && d.exercisehash==category.hash && d.Type==CoachLib.StatisticsEntry.EntryType.StatsEntry )
 					if (d.dateadded.AddDays(-3)<s.dateadded && d.dateadded.AddDays(3)>s.dateadded)
 					{
 						// The matched entry's value is placed at the goal's start date, not the
@@ -219,8 +219,11 @@ namespace myCoach.pages
 			this.zedgraph.GraphPane.Fill=new ZedGraph.Fill(System.Drawing.Color.FromArgb(250,250,255));
 			// AxisChange runs after all curves are added, so the scale fits this exercise's data.
 			// That scale is also what the next redraw uses to size its boxes.
-			this.zedgraph.GraphPane.AxisChange(this.CreateGraphics());			
-			this.zedgraph.GraphPane.AxisChange(this.CreateGraphics());			
+			using (Graphics g = this.CreateGraphics())
+			{
+				this.zedgraph.GraphPane.AxisChange(g);
+				this.zedgraph.GraphPane.AxisChange(g);
+			}
 			this.zedgraph.Refresh();			
 		}
 
@@ -340,7 +343,7 @@ namespace myCoach.pages
                 // control. It may then flicker, but it still appears.
                 if (this.memGraphics.CanDoubleBuffer())
                 {                    
-                    this.memGraphics.g.FillRectangle(new SolidBrush(SystemColors.Window), e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
+                    this.memGraphics.g.FillRectangle(SystemBrushes.Window, e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width, e.ClipRectangle.Height);
                     this.memGraphics.g.FillRectangle(brshGray, this.ClientRectangle);
 
                     this.zedgraph.GraphPane.Draw(this.memGraphics.g);
@@ -351,6 +354,7 @@ namespace myCoach.pages
                     e.Graphics.FillRectangle(brshGray, this.ClientRectangle);
                     this.zedgraph.GraphPane.Draw(e.Graphics);                    
                 }                
+                brshGray.Dispose();
             }
         }
 
