@@ -151,10 +151,11 @@ namespace myCoach.pages
 				if(returned != null)
 					remoteUpdate = returned.ToString();
 				// Get the update list via web
-				WebClient wc = new WebClient();
-				Stream wcs = wc.OpenRead(remoteUpdate);
-				// Convert the file into a DownloadInfo
-				CoachLib.WebTools.DownloadInfo di = CoachLib.WebTools.DownloadInfo.OpenDI(coaman.DecompressStream(wcs));
+				CoachLib.WebTools.DownloadInfo di;
+				using (WebClient wc = new WebClient())
+				using (Stream wcs = wc.OpenRead(remoteUpdate))
+					// Convert the file into a DownloadInfo
+					di = CoachLib.WebTools.DownloadInfo.OpenDI(coaman.DecompressStream(wcs));
 				// Populate the items with the list
 				lstDownload.Items.Clear();
 				foreach(CoachLib.WebTools.ProductFile af in di.ProductFiles)

@@ -121,12 +121,17 @@ namespace myCoach.pages
 				label58.Text = gb.GetString("AuthorWeb") + ": " + tp.authorWebsite;
 				label59.Text = gb.GetString("AuthorIntro") + ": " + tp.authorIntroduction;
 
-				//load the image if it exists
+				//load the image if it exists; the picture shown before and the unscaled one are released
+				Image old = picTrainingPlan.Image;
 				if (tp.trainImage != null)
-					picTrainingPlan.Image = CoachLib.ImageWorker.ConvertImage(
-						CoachLib.ImageWorker.ImageFromByteArray((byte[])tp.trainImage),picTrainingPlan.Width,picTrainingPlan.Height);
+				{
+					Image full = CoachLib.ImageWorker.ImageFromByteArray((byte[])tp.trainImage);
+					picTrainingPlan.Image = CoachLib.ImageWorker.ConvertImage(full,picTrainingPlan.Width,picTrainingPlan.Height);
+					if (full != picTrainingPlan.Image) full.Dispose();
+				}
 				else
 					picTrainingPlan.Image = null;
+				if (old != null) old.Dispose();
 			}
 		}
 		public void refreshTPList()

@@ -29,6 +29,9 @@ namespace myCoach.pages
 		public bool m_initNewsF = false;
 		private Globalize gb = null;
 		public AppForm MainForm = null;
+		// one font each for the source and article titles, shared by all their cells
+		private Font fntSource = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+		private Font fntArticle = new Font("Tahoma", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
 
 		public RssReader()
 		{
@@ -53,6 +56,7 @@ namespace myCoach.pages
 				case "tbNewsConfig": {
 										 NewsConfig ncon = new NewsConfig();
 										 ncon.ShowDialog(this);
+										 ncon.Dispose();
 										 loadNews(false);
 										 break;
 									 }
@@ -203,7 +207,7 @@ namespace myCoach.pages
 			c1 = new Cell(ns.Title, null, null);
 			c2 = new Cell(null);
 			c1.BackColor = color1; c2.BackColor = color1;
-			c1.Font = new Font("Tahoma", 12F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+			c1.Font = fntSource;
 			lstNews[lstNews.RowsCount - 1, 0] = c2;
 			lstNews[lstNews.RowsCount - 1, 1] = c1;
 			lstNews[lstNews.RowsCount - 1, 0].Behaviors.Add(nb);
@@ -226,7 +230,7 @@ namespace myCoach.pages
 				if (na.Description != "") title += na.Description + Environment.NewLine;
 				c1 = new Cell(title, null, null);
 				c2 = new Cell(na.Title, null, null);
-				c2.Font = new Font("Tahoma", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+				c2.Font = fntArticle;
 				c3 = new Cell(null);
 				c4 = new Cell(null);
 				if (i % 2 == 0)
@@ -286,6 +290,8 @@ namespace myCoach.pages
 				{
 					components.Dispose();
 				}
+				fntSource.Dispose();
+				fntArticle.Dispose();
 			}
 			base.Dispose( disposing );
 		}
