@@ -68,8 +68,8 @@ namespace myCoach
 			// IndexOf returns -1 when the entry is not in the list, and the indexer then throws
 			// before any publishing is attempted.
 			int index = usman.US.statistics.IndexOf(se);
-			// The flag is set and stored back before the upload, so the entry stays marked as
-			// published even when the service call below fails.
+			// The flag is set and stored back before the upload and cleared again when the
+			// service call below fails, so a later publish sends the entry again.
 			se.published = true;
 			usman.US.statistics[index] = se;
 
@@ -92,6 +92,7 @@ namespace myCoach
 			{
 				// Every service or file error ends here; the message is prefixed with the
 				// localized "publisherr" text and nothing is retried.
+				se.published = false;
 				MessageBox.Show(this, gb.GetString("publisherr") + ex.Message, "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}

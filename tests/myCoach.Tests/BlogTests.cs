@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
 using BlogEngine;
 using CoachLib;
 using Xunit;
@@ -155,6 +157,29 @@ namespace myCoach.Tests
 				Assert.Contains("Finish line", html);
 				Assert.Contains("designs/forest.css", html);
 				Assert.Equal(new byte[] { 0xFF, 0xD8, 0xFF }, wc.DownloadData(site + "img.aspx?f=blogs/fred/files/finish.jpg"));
+
+				// The program publishes a journal entry: not reachable first (the message box answered), then sent again.
+				UsersettingsManager usman = UsersettingsManager.GetInstance();
+				usman.US = new Usersettings();
+				usman.US.LoginName = "fred";
+				usman.US.EncodedPass = "pw";
+				StatisticsEntry se = new StatisticsEntry();
+				se.Type = StatisticsEntry.EntryType.NotesEntry;
+				se.notes = "Recovery walk";
+				se.dateadded = DateTime.Now;
+				usman.US.statistics.Add(se);
+				using (AppForm app = new AppForm())
+				{
+					myCoach.myCoachBlogService.blogSrv appBs = (myCoach.myCoachBlogService.blogSrv)typeof(AppForm).GetField("bs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
+					appBs.Url = "http://127.0.0.1:1/blogSrv.asmx";
+					Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
+					app.publishEntry(se);
+					Assert.False(se.published);
+					appBs.Url = site + "blogSrv.asmx";
+					app.publishEntry(se);
+					Assert.True(se.published);
+				}
+				Assert.Contains("Recovery walk", wc.DownloadString(site + "blog.aspx?login=fred&p=j"));
 			}
 			finally
 			{
