@@ -356,10 +356,11 @@ namespace myCoach {
 		{
 			try {
 				string filename = Application.StartupPath + "\\logo.jpg";
-				System.IO.Stream fs = System.IO.File.Open(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
-				Image logo = Image.FromStream(fs);
-				fs.Close();
-				picLogo.Image = CoachLib.ImageWorker.ConvertImage(logo, logo.Width, logo.Height);			
+				using (System.IO.Stream fs = System.IO.File.Open(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite)) {
+					Image logo = Image.FromStream(fs);
+					fs.Close();
+					Invoke((MethodInvoker)delegate { picLogo.Image = CoachLib.ImageWorker.ConvertImage(logo, logo.Width, logo.Height); });
+				}
 			}
 			catch(Exception ) { }
 		}
@@ -416,14 +417,14 @@ namespace myCoach {
 			// there is no image, so an empty slot collapses instead of leaving a gap.
 			while (!m_stopping) {
 				CoachLib.Commercial cmb = cman.GetCommercialBanner();
-				if (cmb != null) {
+				if (cmb != null) Invoke((MethodInvoker)delegate {
 					picCommercialBanner.Height = 60;
 					picCommercialBanner.Image = CoachLib.ImageWorker.ConvertImage(cmb.imgCommercialImage, picCommercialBanner.Width, picCommercialBanner.Height);
 					picCommercialBanner.Tag = cmb.wwwlink;
 					if (picCommercialBanner.Image != null) picCommercialBanner.Height = picCommercialBanner.Image.Height;
 					else 
 						picCommercialBanner.Height = 1;
-				}
+				});
 				// A nine-second rotation, against eight seconds for the side commercial, so the
 				// two slots do not change in step.
 				Thread.Sleep(9000);
@@ -436,14 +437,14 @@ namespace myCoach {
 			// period.
 			while (!m_stopping) {
 				CoachLib.Commercial cm = cman.GetCommercial();
-				if (cm != null) {
+				if (cm != null) Invoke((MethodInvoker)delegate {
 					picCommercial.Height = 136;
 					picCommercial.Image = CoachLib.ImageWorker.ConvertImage(cm.imgCommercialImage, picCommercial.Width, picCommercial.Height);
 					picCommercial.Tag = cm.wwwlink;
 					if (picCommercial.Image != null) picCommercial.Height = picCommercial.Image.Height;
 					else 
 						picCommercial.Height = 1;
-				}
+				});
 				Thread.Sleep(8000);
 			}
 		}
