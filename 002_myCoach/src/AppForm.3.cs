@@ -233,9 +233,9 @@ namespace myCoach {
 
 				// now launch the login form to figure out the current user
 				Login lf = new Login(cmUsermngt);
-				// Application.Exit still lets the rest of this method run, so the setup below
-				// continues even after a cancelled login.
-				if (lf.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel) Application.Exit();
+				// Application.Exit still lets the rest of this method run, so a cancelled login
+				// returns here and none of the setup below runs.
+				if (lf.ShowDialog(this) == System.Windows.Forms.DialogResult.Cancel) { Application.Exit(); return; }
 
 				// connect to the plugins on the correct way
 				try {
@@ -489,8 +489,8 @@ namespace myCoach {
 			// applied, so a zero width or height stored by a minimised window is ignored on the
 			// next start.
 			int syncmode = -1;			
-			// Both halves are the two-letter region code, so a region of DE yields "DE-DE".
-			string lang = String.Format("{0}-{1}",System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName,System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName);
+			// The culture's two-letter language code and the region code, so German in Austria yields "de-AT".
+			string lang = String.Format("{0}-{1}",System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName,System.Globalization.RegionInfo.CurrentRegion.TwoLetterISORegionName);
 			usman.Gui.guiheight = this.Height;
 			usman.Gui.guiwidth = this.Width;
 			usman.Gui.syncmode = syncmode;

@@ -309,8 +309,8 @@ namespace myCoach
 
 		private void menuItemPreferences_Click(object sender, System.EventArgs e)
 		{
-			UserWizard uw = new UserWizard();
-			uw.ShowDialog(this);
+			using (UserWizard uw = new UserWizard())
+				uw.ShowDialog(this);
 		}
 
 		private void menuItemExit_Click(object sender, System.EventArgs e)
@@ -342,6 +342,7 @@ namespace myCoach
 				usman.US.calendar.Add(ci.calItem);
 				showCalendar();
 			}
+			ci.Dispose();
 		}
 
 		private void menuItemInsRes_Click(object sender, System.EventArgs e)
@@ -368,6 +369,7 @@ namespace myCoach
 				showJournal();
 				journal.GotoDay(se.dateadded);
 			}
+			ne.Dispose();
 		}
 
 		private void menuItemInsPict_Click(object sender, System.EventArgs e)
@@ -391,6 +393,7 @@ namespace myCoach
 				showJournal();
 				journal.GotoDay(se.dateadded);
 			}
+			ise.Dispose();
 		}
 
 		#endregion
@@ -444,6 +447,7 @@ namespace myCoach
 				PublishControlsVisibility(usman.US.LoginName != "");
 				showToday();
 			}
+			l.Dispose();
 		}
 
 		// The user menu sits on the list of the Login shown (its Tag).
