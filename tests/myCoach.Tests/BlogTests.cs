@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using BlogEngine;
 using CoachLib;
@@ -191,6 +192,28 @@ namespace myCoach.Tests
 				html = wc.DownloadString(site + "blog.aspx?login=fred&p=j");
 				Assert.DoesNotContain("Finish line", html);
 				Assert.DoesNotContain("Heavy day", html);
+				// The program publishes a journal entry: not reachable first (the message box answered), then sent again.
+				UsersettingsManager usman = UsersettingsManager.GetInstance();
+				usman.US = new Usersettings();
+				usman.US.LoginName = "fred";
+				usman.US.EncodedPass = "pw";
+				StatisticsEntry note = new StatisticsEntry();
+				note.Type = StatisticsEntry.EntryType.NotesEntry;
+				note.notes = "Recovery walk";
+				note.dateadded = DateTime.Now;
+				usman.US.statistics.Add(note);
+				using (AppForm app = new AppForm())
+				{
+					myCoach.myCoachBlogService.blogSrv appBs = (myCoach.myCoachBlogService.blogSrv)typeof(AppForm).GetField("bs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(app);
+					appBs.Url = "http://127.0.0.1:1/blogSrv.asmx";
+					Ui.Answer<Form>(delegate(Form box) { box.DialogResult = DialogResult.OK; });
+					app.publishEntry(note);
+					Assert.False(note.published);
+					appBs.Url = site + "blogSrv.asmx";
+					app.publishEntry(note);
+					Assert.True(note.published);
+				}
+				Assert.Contains("Recovery walk", wc.DownloadString(site + "blog.aspx?login=fred&p=j"));
 			}
 			finally
 			{
