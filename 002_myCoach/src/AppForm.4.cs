@@ -75,8 +75,10 @@ namespace myCoach
 
 			try
 			{
-				bs.AddEntry(usman.US.LoginName, usman.US.EncodedPass, usman.writeDate(se.dateadded), usman.writeDate(se.dateTo), 
+				string res = bs.AddEntry(usman.US.LoginName, usman.US.EncodedPass, usman.writeDate(se.dateadded), usman.writeDate(se.dateTo), 
 					se.deleted, se.entryHash, se.exercisehash, se.exercisename, se.notes, se.path, se.published, se.Type.ToString(), se.userhash, se.value);
+				// A refused entry (e.g. "accDenied") counts as a failed call.
+				if (res != "") throw new Exception(res);
 				if (se.Type==StatisticsEntry.EntryType.ImageEntry)
 				{
 					// Images are rescaled to 800 by 600 and re-encoded before upload, which keeps
