@@ -132,7 +132,7 @@ namespace BlogEngine
         public static string GenerateDay(string userLogin, string blogPath, string blogWWWPath)
         {
 
-            string html = "";
+            string language = "";
             string file = blogPath + "\\userdata.mycoach";
             Hashtable blogData = new Hashtable();
 
@@ -140,7 +140,7 @@ namespace BlogEngine
             {
                 CoachLib.UsersettingsManager us = new UsersettingsManager();
                 us.openUserSettingsXML(file);
-                html = us.Gui.guilang;
+                language = us.Gui.guilang;
                 
                 foreach (StatisticsEntry stat in us.US.statistics)
                 {
@@ -157,7 +157,7 @@ namespace BlogEngine
                     }
                 }
                 ArrayList lastDay = GetLastDay(ref blogData, DateTime.Now);
-                if (lastDay != null) return generateDay(lastDay, Pages.Journal, html, userLogin);
+                if (lastDay != null) return generateDay(lastDay, Pages.Journal, language, userLogin);
             }
             return "";
            
