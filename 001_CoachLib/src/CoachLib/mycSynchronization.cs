@@ -18,12 +18,12 @@ namespace CoachLib
 				// Merge mode makes the file load into mergeUs instead of the normal settings.
 				mergeU.mergeMode=true;
 				mergeU.openUserSettingsXML(usManPath);
-				foreach(StatisticsEntry tripp in mergeU.mergeUs.statistics)
+				foreach(StatisticsEntry mergeEntry in mergeU.mergeUs.statistics)
 				{
 					StatisticsEntry exists=null;
 					// Entries are matched by entryHash.
 					foreach(StatisticsEntry se in usManager.US.statistics){
-						if(tripp.entryHash == se.entryHash)
+						if(mergeEntry.entryHash == se.entryHash)
 						{
 							exists=se;
 							break;
@@ -31,34 +31,34 @@ namespace CoachLib
 					}
 					// A deleted entry with a match is removed, and stays removed even if it is
 					// also dirty.
-					if(tripp.deleted && exists!=null) usManager.US.statistics.Remove(exists);
-					else if(tripp.dirty && exists!=null)
+					if(mergeEntry.deleted && exists!=null) usManager.US.statistics.Remove(exists);
+					else if(mergeEntry.dirty && exists!=null)
 					{
 						// The matched entry is updated in place, field by field; entryHash itself
 						// is never copied.
 						int index=usManager.US.statistics.IndexOf(exists);
-						exists.dateadded = tripp.dateadded;
-						exists.dateTo = tripp.dateTo;
-						exists.exercisehash = tripp.exercisehash;
-						exists.exercisename = tripp.exercisename;
-						exists.notes = tripp.notes;
-						exists.Type = tripp.Type;
-						exists.value = tripp.value;
+						exists.dateadded = mergeEntry.dateadded;
+						exists.dateTo = mergeEntry.dateTo;
+						exists.exercisehash = mergeEntry.exercisehash;
+						exists.exercisename = mergeEntry.exercisename;
+						exists.notes = mergeEntry.notes;
+						exists.Type = mergeEntry.Type;
+						exists.value = mergeEntry.value;
 						usManager.US.statistics[index]=exists;
 					}
-					else if(tripp.dirty)
+					else if(mergeEntry.dirty)
 					{
 						// A dirty entry with no match is added as a new one under its own entryHash.
 						StatisticsEntry newse = new StatisticsEntry();
-						newse.entryHash = tripp.entryHash;
-						newse.dateadded = tripp.dateadded;
-						newse.dateTo = tripp.dateTo;
-						newse.exercisehash = tripp.exercisehash;
-						newse.exercisename = tripp.exercisename;
-						newse.notes = tripp.notes;
-						newse.Type = tripp.Type;
+						newse.entryHash = mergeEntry.entryHash;
+						newse.dateadded = mergeEntry.dateadded;
+						newse.dateTo = mergeEntry.dateTo;
+						newse.exercisehash = mergeEntry.exercisehash;
+						newse.exercisename = mergeEntry.exercisename;
+						newse.notes = mergeEntry.notes;
+						newse.Type = mergeEntry.Type;
 						newse.userhash = usManager.US.Hash;
-						newse.value = tripp.value;
+						newse.value = mergeEntry.value;
 						usManager.US.statistics.Add(newse);
 					}
 				}
