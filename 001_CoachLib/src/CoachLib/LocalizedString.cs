@@ -53,8 +53,7 @@ namespace CoachLib
 			set
 			{
 				arr.Clear();
-				string arru = value;
-				foreach(string item in arru.Split('~'))
+				foreach(string item in value.Split('~'))
 				{
 					if(item != null && item.Length > 0 && item.IndexOf("^") >= 0)
 					{
