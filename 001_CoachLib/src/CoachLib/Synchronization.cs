@@ -28,22 +28,19 @@ namespace CoachLib
         string desktopSettingsFile = "";
         string mobileSettingsFile = "";
         
-        /// <summary>
-        /// Held as object and cast to RAPI at each use.
-        /// </summary>
-        object m_rapi;
+        RAPI m_rapi;
         protected Synchronization()
         {
             try
             {
                 m_rapi = new RAPI();
-                (m_rapi as RAPI).ActiveSync.Active += new ActiveHandler(ActiveSync_Active);
-                (m_rapi as RAPI).ActiveSync.Disconnect += new DisconnectHandler(ActiveSync_Disconnect);
-                (m_rapi as RAPI).ActiveSync.Listen += new ListenHandler(ActiveSync_Listen);
-                (m_rapi as RAPI).ActiveSync.Answer += new AnswerHandler(ActiveSync_Answer);
+                m_rapi.ActiveSync.Active += new ActiveHandler(ActiveSync_Active);
+                m_rapi.ActiveSync.Disconnect += new DisconnectHandler(ActiveSync_Disconnect);
+                m_rapi.ActiveSync.Listen += new ListenHandler(ActiveSync_Listen);
+                m_rapi.ActiveSync.Answer += new AnswerHandler(ActiveSync_Answer);
 
-                (m_rapi as RAPI).RAPIConnected += new RAPIConnectedHandler(m_rapi_RAPIConnected);
-                (m_rapi as RAPI).RAPIDisconnected += new RAPIConnectedHandler(m_rapi_RAPIDisconnected);
+                m_rapi.RAPIConnected += new RAPIConnectedHandler(m_rapi_RAPIConnected);
+                m_rapi.RAPIDisconnected += new RAPIConnectedHandler(m_rapi_RAPIDisconnected);
             }
             catch
             {
@@ -58,7 +55,7 @@ namespace CoachLib
         {
             if (!useSync)
                 return false;
-            return (m_rapi as RAPI).DevicePresent;
+            return m_rapi.DevicePresent;
         }
         public static Synchronization GetInstance()
         {
@@ -79,14 +76,14 @@ namespace CoachLib
             bool wasConnected = false;
             try
             {
-                if ((m_rapi as RAPI).DevicePresent)
+                if (m_rapi.DevicePresent)
                 {
-                    if (!(m_rapi as RAPI).Connected)
+                    if (!m_rapi.Connected)
                     {
-                        (m_rapi as RAPI).Connect(true);
+                        m_rapi.Connect(true);
                         wasConnected = true;
                     }
-                    if ((m_rapi as RAPI).DeviceFileExists("\\myCoach.ini"))
+                    if (m_rapi.DeviceFileExists("\\myCoach.ini"))
                         return true;
                    
                     return false;
@@ -102,10 +99,10 @@ namespace CoachLib
             }
             finally
             {
-                if ((m_rapi as RAPI).DevicePresent && (m_rapi as RAPI).Connected)
+                if (m_rapi.DevicePresent && m_rapi.Connected)
                 {
                     if (wasConnected)
-                        (m_rapi as RAPI).Disconnect();
+                        m_rapi.Disconnect();
                 }
             }
         }
@@ -121,19 +118,19 @@ namespace CoachLib
             bool wasConnected = false;
             try
             {
-                if ((m_rapi as RAPI).DevicePresent)
+                if (m_rapi.DevicePresent)
                 {
-                    if (!(m_rapi as RAPI).Connected)
+                    if (!m_rapi.Connected)
                     {
-                        (m_rapi as RAPI).Connect(true);
+                        m_rapi.Connect(true);
                         wasConnected = true;
                     }
-                    if ((m_rapi as RAPI).DeviceFileExists("\\myCoach.ini"))
-                        (m_rapi as RAPI).DeleteDeviceFile("\\myCoach.ini");
-                    if ((m_rapi as RAPI).DeviceFileExists("\\Windows\\Start Menu\\Programs\\myCoach.lnk"))
-                        (m_rapi as RAPI).DeleteDeviceFile("\\Windows\\Start Menu\\Programs\\myCoach.lnk");
-                    if ((m_rapi as RAPI).DeviceFileExists("\\myCoach"))
-                        (m_rapi as RAPI).RemoveDeviceDirectory("myCoach");
+                    if (m_rapi.DeviceFileExists("\\myCoach.ini"))
+                        m_rapi.DeleteDeviceFile("\\myCoach.ini");
+                    if (m_rapi.DeviceFileExists("\\Windows\\Start Menu\\Programs\\myCoach.lnk"))
+                        m_rapi.DeleteDeviceFile("\\Windows\\Start Menu\\Programs\\myCoach.lnk");
+                    if (m_rapi.DeviceFileExists("\\myCoach"))
+                        m_rapi.RemoveDeviceDirectory("myCoach");
                 }
 
             }
@@ -145,10 +142,10 @@ namespace CoachLib
             }
             finally
             {
-                if ((m_rapi as RAPI).DevicePresent && (m_rapi as RAPI).Connected)
+                if (m_rapi.DevicePresent && m_rapi.Connected)
                 {
                     if (wasConnected)
-                        (m_rapi as RAPI).Disconnect();
+                        m_rapi.Disconnect();
                 }
             }
         }
@@ -164,14 +161,14 @@ namespace CoachLib
             bool wasConnected = false;
             try
             {
-                if ((m_rapi as RAPI).DevicePresent)
+                if (m_rapi.DevicePresent)
                 {
 
                     UpdateStatus(@"Connecting", null);
 
-                    if (!(m_rapi as RAPI).Connected)
+                    if (!m_rapi.Connected)
                     {
-                        (m_rapi as RAPI).Connect(true);
+                        m_rapi.Connect(true);
                         wasConnected = true;
                     }
                     UpdateStatus(@"Connected", null);
@@ -180,7 +177,7 @@ namespace CoachLib
                     try
                     {
 
-                        (m_rapi as RAPI).CreateDeviceDirectory(@"myCoach");
+                        m_rapi.CreateDeviceDirectory(@"myCoach");
                     }
                     catch { }
 
@@ -197,15 +194,15 @@ namespace CoachLib
                         // shortcut and settings copy.
                         try
                         {
-                            (m_rapi as RAPI).CopyFileToDevice(sourceMycFile, destMycFile);
+                            m_rapi.CopyFileToDevice(sourceMycFile, destMycFile);
                         }
-                        catch { if (!(m_rapi as RAPI).DeviceFileExists(destMycFile)) throw; }
-                        (m_rapi as RAPI).CreateDeviceShortcut("\\Windows\\Start Menu\\Programs\\myCoach.lnk", destMycFile);
+                        catch { if (!m_rapi.DeviceFileExists(destMycFile)) throw; }
+                        m_rapi.CreateDeviceShortcut("\\Windows\\Start Menu\\Programs\\myCoach.lnk", destMycFile);
                         DirectoryInfo di = new DirectoryInfo(Application.UserAppDataPath);
                         string sourceSettings = Application.StartupPath + "\\myCoach.ini";
                         
                         UpdateStatus("Configuring", null);
-                        (m_rapi as RAPI).CopyFileToDevice(sourceSettings, @"\myCoach.ini", true);
+                        m_rapi.CopyFileToDevice(sourceSettings, @"\myCoach.ini", true);
                     }
                     UpdateStatus("Installation finished", null);
                 }
@@ -217,10 +214,10 @@ namespace CoachLib
             }
             finally
             {
-                if ((m_rapi as RAPI).DevicePresent && (m_rapi as RAPI).Connected)
+                if (m_rapi.DevicePresent && m_rapi.Connected)
                 {
                     if (wasConnected)
-                        (m_rapi as RAPI).Disconnect();
+                        m_rapi.Disconnect();
                 }
             }
         }
@@ -305,8 +302,8 @@ namespace CoachLib
 
                 // GetSyncPath disconnects in its finally block, so the link must be reopened here
                 // before any file transfer.
-                if (!(m_rapi as RAPI).Connected)
-                    (m_rapi as RAPI).Connect(true);
+                if (!m_rapi.Connected)
+                    m_rapi.Connect(true);
                 CoachManager cManager = CoachManager.GetInstance();
                 UsersettingsManager uManager = UsersettingsManager.GetInstance();
                 UpdateStatus("Initialization finished", null);
@@ -450,8 +447,8 @@ namespace CoachLib
             if (!useSync) return "";
             try
             {
-                (m_rapi as RAPI).Connect(true);
-                if (!(m_rapi as RAPI).Connected)
+                m_rapi.Connect(true);
+                if (!m_rapi.Connected)
                 {
                     MessageBox.Show("Not connected to pocket pc !");
                     return "";
@@ -464,7 +461,7 @@ namespace CoachLib
 
 
 
-                (m_rapi as RAPI).CopyFileFromDevice(desktop_file, @"\myCoach.ini", true);
+                m_rapi.CopyFileFromDevice(desktop_file, @"\myCoach.ini", true);
 
                 StreamReader reader = File.OpenText(desktop_file);
                 string syncVal = reader.ReadToEnd();
@@ -477,7 +474,7 @@ namespace CoachLib
 
             finally
             {
-                (m_rapi as RAPI).Disconnect();
+                m_rapi.Disconnect();
             }
         }
 
@@ -493,13 +490,13 @@ namespace CoachLib
             try
             {
 
-                if (!(m_rapi as RAPI).Connected)
+                if (!m_rapi.Connected)
                 {
                     MessageBox.Show("Not connected to mobile device!");
                     return false;
                 }
 
-                (m_rapi as RAPI).CopyFileFromDevice(destination, source, true);
+                m_rapi.CopyFileFromDevice(destination, source, true);
                 return true;
 
             }
@@ -520,13 +517,13 @@ namespace CoachLib
             try
             {
 
-                if (!(m_rapi as RAPI).Connected)
+                if (!m_rapi.Connected)
                 {
                     MessageBox.Show("Not connected to mobile device!");
                     return false;
                 }
 
-                return (m_rapi as RAPI).DeviceFileExists(filePath);
+                return m_rapi.DeviceFileExists(filePath);
                 
             }
 
@@ -548,7 +545,7 @@ namespace CoachLib
             try
             {
                
-                if (!(m_rapi as RAPI).Connected)
+                if (!m_rapi.Connected)
                 {
                     MessageBox.Show("Not connected to mobile device!");
                     return false;
@@ -557,7 +554,7 @@ namespace CoachLib
                 Byte[] BArray = new Byte[fs.Length];
                 fs.Read(BArray, 0, Convert.ToInt32(fs.Length));
                 fs.Close();
-                (m_rapi as RAPI).CopyFileToDevice(source, destination, true);
+                m_rapi.CopyFileToDevice(source, destination, true);
 
                 return true;
             }
