@@ -571,7 +571,7 @@ namespace myCoach {
 			if (m.Tag != "") {
 				foreach(CoachLib.Training tr in coaman.TP.trainings) 
 				{
-					if (tr.hash == (string)m.Tag) 
+					if (tr.hash == m.Tag) 
 					{
 						foreach(CoachLib.Exercise ex in tr.exercises) 
 						{
