@@ -655,8 +655,7 @@ namespace myCoach {
 			{ 
 				try 
 				{
-					object o = e.Data.GetData(DataFormats.FileDrop);
-					string []files = (string [])o;
+					string []files = (string [])e.Data.GetData(DataFormats.FileDrop);
 					foreach(string s in files) plans.importFile(s);                    
 					MessageBox.Show(this, gb.GetString("importFinished"), "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					plans.refreshTPList();
