@@ -571,7 +571,7 @@ namespace myCoach {
 			if (m.Tag != "") {
 				foreach(CoachLib.Training tr in coaman.TP.trainings) 
 				{
-					if (tr.hash == (string)m.Tag) 
+					if (tr.hash == m.Tag) 
 					{
 						foreach(CoachLib.Exercise ex in tr.exercises) 
 						{
@@ -655,8 +655,7 @@ namespace myCoach {
 			{ 
 				try 
 				{
-					object o = e.Data.GetData(DataFormats.FileDrop);
-					string []files = (string [])o;
+					string []files = (string [])e.Data.GetData(DataFormats.FileDrop);
 					foreach(string s in files) plans.importFile(s);                    
 					MessageBox.Show(this, gb.GetString("importFinished"), "myCoach", MessageBoxButtons.OK, MessageBoxIcon.Information);
 					plans.refreshTPList();
