@@ -384,17 +384,17 @@ namespace myCoach.pages
 			p = PointToClient(p);
 
 			// quick and dirty search
-			for(; n != (TreeNode)null; n = n.NextVisibleNode)
+			for(; n != null; n = n.NextVisibleNode)
 				if(n.Bounds.Contains(p))
 					break;
 
 			// While list items are selected, an exercise node under the cursor stands for its
 			// training, so a drop on an exercise adds to the training that holds it. In that case
 			// the node is returned without being selected.
-			if (n!=(TreeNode)null && n.Tag.GetType()==typeof(Exercise) && trainingMode && n.Parent != null)
+			if (n!=null && n.Tag.GetType()==typeof(Exercise) && trainingMode && n.Parent != null)
 				return n.Parent;
 			
-			if (n != (TreeNode)null)
+			if (n != null)
 			{
 				// select node
 				tvEditTp.SelectedNode = n;
@@ -654,7 +654,7 @@ switch(e.Button.Tag.ToString())
 						{
 							// save under different name; characters a file name can't hold (and the
 							// backslash, a separator under Mono too) become '_', so the file stays in plans
-							TrainingPlan newTP = (TrainingPlan) tp;
+							TrainingPlan newTP = tp;
 							string filename = Application.StartupPath + "\\plans\\" + string.Join("_", newTP.name.ToString().Replace('\\', '/').Split(System.IO.Path.GetInvalidFileNameChars())) + ".mco";
 
 							coaman.saveXML(filename, newTP);

@@ -125,7 +125,7 @@ namespace myCoach.pages
 				Image old = picTrainingPlan.Image;
 				if (tp.trainImage != null)
 				{
-					Image full = CoachLib.ImageWorker.ImageFromByteArray((byte[])tp.trainImage);
+					Image full = CoachLib.ImageWorker.ImageFromByteArray(tp.trainImage);
 					picTrainingPlan.Image = CoachLib.ImageWorker.ConvertImage(full,picTrainingPlan.Width,picTrainingPlan.Height);
 					if (full != picTrainingPlan.Image) full.Dispose();
 				}
