@@ -434,7 +434,7 @@ namespace myCoach.pages
                     // 75 and the value column to 100.
                     imgCellView.Image =  ImageWorker.ConvertImage(System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(path))),100,75);
                  
-                    imgCell.VisualModel = (IVisualModel)imgCellView;
+                    imgCell.VisualModel = imgCellView;
                     lstSportsBlog[rPos, 2] = imgCell;
                     lstSportsBlog.Rows[rPos].Height = 75;
                     // Setting the column width here widens column 2 for all rows once any image

@@ -110,7 +110,7 @@ namespace myCoach.pages
 						// Entries are reduced to whole days, so several results on the same day
 						// share one X value.
 						x=new ZedGraph.XDate(s.dateadded.Year,s.dateadded.Month, s.dateadded.Day);
-						y=(double)s.value;
+						y=s.value;
 						list1.Add(x, y );															
 					}
 

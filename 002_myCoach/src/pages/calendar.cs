@@ -438,7 +438,7 @@ namespace myCoach.pages
 						// 31/repeatDays+2 dates cover a full month from startdate, which may lie up
 						// to repeatDays-1 days before the 1st. Every 5 days gives 8 dates: 28 Oct,
 						// then 2, 7, 12, 17, 22 and 27 Nov, and 2 Dec.
-						int dayofmonth=Convert.ToInt32(31 / cfi.repeatDays)+2;
+						int dayofmonth=31 / cfi.repeatDays+2;
 
 						for(int q=0;q<dayofmonth;q++)
 						{
