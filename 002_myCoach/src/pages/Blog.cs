@@ -103,43 +103,43 @@ namespace myCoach.pages
             nonsacm.BackColor = lstSportsBlog.BackColor;
 
             int i = 0;
-            lstSportsBlog[i, 0] = new Cell(gb.GetString("category"),
+            lstSportsBlog[i, LS_CAT] = new Cell(gb.GetString("category"),
                                                     null,
                                                     hcm);
-            lstSportsBlog[i, 1] = new Cell(gb.GetString("date"),
+            lstSportsBlog[i, LS_DATE] = new Cell(gb.GetString("date"),
                                                     null,
                                                     hcm);
-            lstSportsBlog[i, 2] = new Cell(gb.GetString("value"),
+            lstSportsBlog[i, LS_VALUE] = new Cell(gb.GetString("value"),
                                                     null,
                                                     hcm);
-            lstSportsBlog[i, 3] = new Cell(gb.GetString("enddate"),
+            lstSportsBlog[i, LS_ENDDATE] = new Cell(gb.GetString("enddate"),
                                                    null,
                                                    hcm);
-            lstSportsBlog[i, 4] = new Cell(gb.GetString("notes"),
+            lstSportsBlog[i, LS_NOTES] = new Cell(gb.GetString("notes"),
                                                     null,
                                                     hcm);
-            lstSportsBlog[i, 5] = new Cell("HiddenId",
+            lstSportsBlog[i, LS_ID] = new Cell("HiddenId",
                                                       null,
                                                       hcm);
-            lstSportsBlog.Columns[0].Width = 100;
+            lstSportsBlog.Columns[LS_CAT].Width = 100;
             // Width 0 with AutoSizeMode.None keeps this column hidden even after AutoSize and
             // stretching.
-            lstSportsBlog.Columns[3].Width = 0; //don't display it...
-            lstSportsBlog.Columns[1].Width = 100;
-            lstSportsBlog.Columns[2].Width = 50;
+            lstSportsBlog.Columns[LS_ENDDATE].Width = 0; //don't display it...
+            lstSportsBlog.Columns[LS_DATE].Width = 100;
+            lstSportsBlog.Columns[LS_VALUE].Width = 50;
             // The notes column takes what the fixed columns leave: 100 + 100 + 50 = 250, so a
             // 504-wide grid gives it 254.
-            lstSportsBlog.Columns[4].Width = lstSportsBlog.Width - 250;
+            lstSportsBlog.Columns[LS_NOTES].Width = lstSportsBlog.Width - 250;
             // The hash column stays hidden but is still read by delete, notes and picture
             // handling.
-            lstSportsBlog.Columns[5].Width = 0;
+            lstSportsBlog.Columns[LS_ID].Width = 0;
 
-            lstSportsBlog.Columns[0].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
-            lstSportsBlog.Columns[1].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
-            lstSportsBlog.Columns[2].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
-            lstSportsBlog.Columns[3].AutoSizeMode = SourceGrid2.AutoSizeMode.None;
-            lstSportsBlog.Columns[4].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize | SourceGrid2.AutoSizeMode.EnableStretch;
-            lstSportsBlog.Columns[5].AutoSizeMode = SourceGrid2.AutoSizeMode.None;
+            lstSportsBlog.Columns[LS_CAT].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
+            lstSportsBlog.Columns[LS_DATE].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
+            lstSportsBlog.Columns[LS_VALUE].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize;
+            lstSportsBlog.Columns[LS_ENDDATE].AutoSizeMode = SourceGrid2.AutoSizeMode.None;
+            lstSportsBlog.Columns[LS_NOTES].AutoSizeMode = SourceGrid2.AutoSizeMode.EnableAutoSize | SourceGrid2.AutoSizeMode.EnableStretch;
+            lstSportsBlog.Columns[LS_ID].AutoSizeMode = SourceGrid2.AutoSizeMode.None;
 
             lstSportsBlog.AutoSize();
             lstSportsBlog.AutoStretchColumnsToFitWidth = true;
@@ -177,10 +177,10 @@ namespace myCoach.pages
                             
                                     // Rows without a hash in column 5 are skipped, since they
                                     // cannot be matched to a statistics entry.
-                                    if (lstSportsBlog[r.Index, 5].Value != null)
+                                    if (lstSportsBlog[r.Index, LS_ID].Value != null)
                                     {
                                            
-                                        string hash = Convert.ToString(lstSportsBlog[r.Index, 5].Value);
+                                        string hash = Convert.ToString(lstSportsBlog[r.Index, LS_ID].Value);
                                         int selPos = -1;
                                         for (int i = 0; i < usman.US.statistics.Count; i++)
                                         {
@@ -272,11 +272,11 @@ namespace myCoach.pages
             // For the journal grid, a row without a hash ends the method before the hash is read.
             if (gridid == GridID.Journal)
                 
-                if (lstSportsBlog[rowPos, 5] == null || lstSportsBlog[rowPos, 5].Value == null)
+                if (lstSportsBlog[rowPos, LS_ID] == null || lstSportsBlog[rowPos, LS_ID].Value == null)
                     return;
 
             string hash = "";
-                hash = lstSportsBlog[rowPos, 5].Value.ToString();
+                hash = lstSportsBlog[rowPos, LS_ID].Value.ToString();
      
             int selPos = -1;
             StatisticsEntry se = null;
@@ -319,13 +319,13 @@ namespace myCoach.pages
         public void OpenPicture(int rowPos, GridID gridid)
         {
             if (gridid == GridID.Journal)
-            if (lstSportsBlog[rowPos, 5] == null || lstSportsBlog[rowPos, 5].Value == null)
+            if (lstSportsBlog[rowPos, LS_ID] == null || lstSportsBlog[rowPos, LS_ID].Value == null)
                 return;
            
 
             string hash = "";
 
-                hash = lstSportsBlog[rowPos, 5].Value.ToString();
+                hash = lstSportsBlog[rowPos, LS_ID].Value.ToString();
         
 
             int selPos = -1;
@@ -407,17 +407,17 @@ namespace myCoach.pages
             lstSportsBlog.Rows.Insert(lstSportsBlog.RowsCount);
 
             int rPos = lstSportsBlog.RowsCount - 1;
-            lstSportsBlog[rPos, 0] = new Cell(stentry.exercisename, null, null);
-            lstSportsBlog[rPos, 1] = new Cell(stentry.dateadded.ToShortDateString(), null, null);
-            lstSportsBlog[rPos, 4] = new Cell(stentry.notes, null, null);
+            lstSportsBlog[rPos, LS_CAT] = new Cell(stentry.exercisename, null, null);
+            lstSportsBlog[rPos, LS_DATE] = new Cell(stentry.dateadded.ToShortDateString(), null, null);
+            lstSportsBlog[rPos, LS_NOTES] = new Cell(stentry.notes, null, null);
 
-            lstSportsBlog[rPos, 4].Behaviors.Add(bb);
+            lstSportsBlog[rPos, LS_NOTES].Behaviors.Add(bb);
             if (stentry.Type != StatisticsEntry.EntryType.ImageEntry)
             {
-                if (stentry.Type != StatisticsEntry.EntryType.StatsEntry) lstSportsBlog[rPos, 2] = new Cell(null, null, null);
+                if (stentry.Type != StatisticsEntry.EntryType.StatsEntry) lstSportsBlog[rPos, LS_VALUE] = new Cell(null, null, null);
                 // Non-image entries show their value as a float cell.
-                lstSportsBlog[rPos, 2] = new Cell(stentry.value, typeof(float));
-                lstSportsBlog[rPos, 2].Behaviors.Add(bb);
+                lstSportsBlog[rPos, LS_VALUE] = new Cell(stentry.value, typeof(float));
+                lstSportsBlog[rPos, LS_VALUE].Behaviors.Add(bb);
             }
             else
             {
@@ -435,17 +435,17 @@ namespace myCoach.pages
                     imgCellView.Image =  ImageWorker.ConvertImage(System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(path))),100,75);
                  
                     imgCell.VisualModel = imgCellView;
-                    lstSportsBlog[rPos, 2] = imgCell;
+                    lstSportsBlog[rPos, LS_VALUE] = imgCell;
                     lstSportsBlog.Rows[rPos].Height = 75;
                     // Setting the column width here widens column 2 for all rows once any image
                     // row is shown.
-                    lstSportsBlog.Columns[2].Width = 100;
+                    lstSportsBlog.Columns[LS_VALUE].Width = 100;
 
                
                 }
             }
 
-            lstSportsBlog[rPos, 5] = new Cell(stentry.entryHash, typeof(string));
+            lstSportsBlog[rPos, LS_ID] = new Cell(stentry.entryHash, typeof(string));
         }
         private void fillSportsBlogEntries()
         {
