@@ -183,17 +183,17 @@ namespace myCoach.pages
                 // the first entry with a matching hash and a path, whether or not the dialog is
                 // confirmed.
                 if (s.entryHash == entryHash && s.path != "") {
-                    ImageStatsEntry fsp = new ImageStatsEntry();
+                    ImageStatsEntry imgDlg = new ImageStatsEntry();
 
-                    fsp.Path = s.path;
-                    fsp.Notes = s.notes;
-                    if (fsp.ShowDialog(this) == DialogResult.OK) {
+                    imgDlg.Path = s.path;
+                    imgDlg.Notes = s.notes;
+                    if (imgDlg.ShowDialog(this) == DialogResult.OK) {
                         // The image is re-imported under the entry's hash only when the user
                         // picked a different file. Otherwise the stored path is kept.
-                        if (fsp.Path != s.path)
-                            s.path = ImageWorker.ImportImage(fsp.Path, s.entryHash);
+                        if (imgDlg.Path != s.path)
+                            s.path = ImageWorker.ImportImage(imgDlg.Path, s.entryHash);
                         index = i;
-                        s.notes = fsp.Notes;
+                        s.notes = imgDlg.Notes;
                     }
                     break;
                 }
@@ -399,12 +399,12 @@ namespace myCoach.pages
 				s = (StatisticsEntry)usman.US.statistics[i];
 				if (s.entryHash == entryHash)
 				{
-					NotesEntry fsp = new NotesEntry();
+					NotesEntry notesDlg = new NotesEntry();
 
-					fsp.Notes = s.notes;
-                    if (fsp.ShowDialog(this) == DialogResult.OK)
+					notesDlg.Notes = s.notes;
+                    if (notesDlg.ShowDialog(this) == DialogResult.OK)
                     {
-						s.notes = fsp.Notes;
+						s.notes = notesDlg.Notes;
 						s.dirty = true;
 						index = i;
 						// The loop stops only on OK. After a cancel it keeps searching for another
@@ -451,16 +451,16 @@ namespace myCoach.pages
 						break;
 
 					case "tbJournalAddImage":
-						using (ImageStatsEntry fsp = new ImageStatsEntry())
-						if (fsp.ShowDialog(this) == DialogResult.OK) {
-							string path = ImageWorker.ImportImage(fsp.Path,stEntry.entryHash);
+						using (ImageStatsEntry imgDlg = new ImageStatsEntry())
+						if (imgDlg.ShowDialog(this) == DialogResult.OK) {
+							string path = ImageWorker.ImportImage(imgDlg.Path,stEntry.entryHash);
 							// Photos are dated with the current time rather than the picker's
 							// date, so they list under today.
 							stEntry.dateadded = DateTime.Now;
 							stEntry.userhash = usman.US.Hash;
 							stEntry.dirty = true;
 							stEntry.path = path;
-							stEntry.notes = fsp.Notes;
+							stEntry.notes = imgDlg.Notes;
 							stEntry.Type = StatisticsEntry.EntryType.ImageEntry;
 							stEntry.exercisehash = "image";
 							stEntry.exercisename = this.gb.GetString("photo");
