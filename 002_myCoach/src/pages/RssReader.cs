@@ -90,8 +90,8 @@ namespace myCoach.pages
 		/// </summary>
 		private void clearCache()
 		{
-			string myfl = Application.StartupPath + "\\news\\";
-			string[] fls = System.IO.Directory.GetFiles(myfl);
+			string newsFolder = Application.StartupPath + "\\news\\";
+			string[] fls = System.IO.Directory.GetFiles(newsFolder);
 			foreach (string fl in fls)
 			{
 				try
@@ -111,20 +111,20 @@ namespace myCoach.pages
 			pgNews.Title = gb.GetString("downloadNews");
 			pgNews.Show();
 			UsersettingsManager usman = UsersettingsManager.GetInstance();
-			string myfl = Application.StartupPath + "\\news\\";
+			string newsFolder = Application.StartupPath + "\\news\\";
 			// Only selected feeds with a non-empty Url are fetched. The cached Hash.xml file is
 			// removed first, so a feed whose download writes no file keeps no old copy.
-			foreach (FeedSourceItem fl in usman.US.FeedSources.Values) {
-				if (fl.Selected && fl.Url != "") {
+			foreach (FeedSourceItem feed in usman.US.FeedSources.Values) {
+				if (feed.Selected && feed.Url != "") {
 					pgNews.ProgressOneStep();
-					pgNews.Status = fl.Name;
+					pgNews.Status = feed.Name;
 					// DoEvents lets the progress window repaint and register Cancel between feeds.
 					// After a cancel, the remaining feeds are skipped and keep their cached copy.
 					Application.DoEvents();
 					if (pgNews.Cancelled) break;
-					if (File.Exists(myfl + fl.Hash + ".xml")) File.Delete(myfl + fl.Hash + ".xml");
+					if (File.Exists(newsFolder + feed.Hash + ".xml")) File.Delete(newsFolder + feed.Hash + ".xml");
 					// A feed that cannot be fetched is left out; the others are still fetched.
-					try { Downloader.DownloadFile(fl.Url, myfl + fl.Hash + ".xml"); } catch (Exception) {}
+					try { Downloader.DownloadFile(feed.Url, newsFolder + feed.Hash + ".xml"); } catch (Exception) {}
 				}
 			}
 			pgNews.Finished();
