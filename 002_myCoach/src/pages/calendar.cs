@@ -438,9 +438,9 @@ namespace myCoach.pages
 						// 31/repeatDays+2 dates cover a full month from startdate, which may lie up
 						// to repeatDays-1 days before the 1st. Every 5 days gives 8 dates: 28 Oct,
 						// then 2, 7, 12, 17, 22 and 27 Nov, and 2 Dec.
-						int dayofmonth=31 / cfi.repeatDays+2;
+						int dateCount=31 / cfi.repeatDays+2;
 
-						for(int q=0;q<dayofmonth;q++)
+						for(int q=0;q<dateCount;q++)
 						{
 							DateTime thisdate=startdate.AddDays(q*cfi.repeatDays);
 							addCalendarItemToCalendar(cfi,thisdate);
@@ -520,18 +520,18 @@ namespace myCoach.pages
 					Pabo.Calendar.DateItem[] di=this.cal.GetDateInfo(DateTime.Parse(selectedday));
 					if(di.Length>0)
 					{
-						bool removed=false;
+						bool found=false;
 						int i=0;
 						foreach(CoachLib.CalendarItem cfi in this.usman.US.calendar)
 						{
 							if(cfi.Hash==(string)di[0].Tag)
 							{
-								removed=true;
+								found=true;
 								break;
 							}
 							++i;
 						}
-						if(removed)
+						if(found)
 						{
 							// Removed after the loop, since removing during foreach breaks the
 							// enumerator.
