@@ -95,32 +95,32 @@ namespace myCoach.pages
         private void initSportsBlogList()
         {
             lstSportsBlog.Redim(1, 6);
-            SourceGrid2.VisualModels.Common hcm = new SourceGrid2.VisualModels.Common(false);
-            hcm.BackColor = Color.SteelBlue;
-            hcm.ForeColor = Color.White;
-            hcm.TextAlignment = SourceLibrary.Drawing.ContentAlignment.MiddleCenter;
-            SourceGrid2.VisualModels.Common nonsacm = new SourceGrid2.VisualModels.Common(false);
-            nonsacm.BackColor = lstSportsBlog.BackColor;
+            SourceGrid2.VisualModels.Common header = new SourceGrid2.VisualModels.Common(false);
+            header.BackColor = Color.SteelBlue;
+            header.ForeColor = Color.White;
+            header.TextAlignment = SourceLibrary.Drawing.ContentAlignment.MiddleCenter;
+            SourceGrid2.VisualModels.Common general = new SourceGrid2.VisualModels.Common(false);
+            general.BackColor = lstSportsBlog.BackColor;
 
             int i = 0;
             lstSportsBlog[i, LS_CAT] = new Cell(gb.GetString("category"),
                                                     null,
-                                                    hcm);
+                                                    header);
             lstSportsBlog[i, LS_DATE] = new Cell(gb.GetString("date"),
                                                     null,
-                                                    hcm);
+                                                    header);
             lstSportsBlog[i, LS_VALUE] = new Cell(gb.GetString("value"),
                                                     null,
-                                                    hcm);
+                                                    header);
             lstSportsBlog[i, LS_ENDDATE] = new Cell(gb.GetString("enddate"),
                                                    null,
-                                                   hcm);
+                                                   header);
             lstSportsBlog[i, LS_NOTES] = new Cell(gb.GetString("notes"),
                                                     null,
-                                                    hcm);
+                                                    header);
             lstSportsBlog[i, LS_ID] = new Cell("HiddenId",
                                                       null,
-                                                      hcm);
+                                                      header);
             lstSportsBlog.Columns[LS_CAT].Width = 100;
             // Width 0 with AutoSizeMode.None keeps this column hidden even after AutoSize and
             // stretching.
