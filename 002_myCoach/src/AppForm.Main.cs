@@ -890,7 +890,7 @@ namespace myCoach {
 		/// Blank input passes; any other text must parse as a double, otherwise focus stays in the
 		/// field.
 		/// </summary>
-		internal static void txtBiceps_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		internal static void txtMeasure_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			TextBox tb = (TextBox) sender;
 

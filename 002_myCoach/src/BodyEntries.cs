@@ -55,7 +55,7 @@ namespace myCoach
 				tb.Size = new System.Drawing.Size(80, 20);
 				tb.TabIndex = i;
 				tb.Tag = item;
-				tb.Validating += new System.ComponentModel.CancelEventHandler(AppForm.txtBiceps_Validating);
+				tb.Validating += new System.ComponentModel.CancelEventHandler(AppForm.txtMeasure_Validating);
 				this.Controls.Add(lbl);
 				this.Controls.Add(tb);
 				this.txtFields[i++] = tb;
