@@ -20,6 +20,7 @@ namespace myCoach.Tests
 	{
 		private readonly string root = Path.Combine(Path.GetTempPath(), "myc-blog-" + Guid.NewGuid().ToString("N"));
 		private static readonly UsersettingsManager dates = new UsersettingsManager();
+		private readonly ProgramFolder folder = new ProgramFolder();
 
 		// Config.ROOT is set here, before any test method touches TemplateManager: its templates
 		// read ROOT once, when the type is first used.
@@ -32,6 +33,7 @@ namespace myCoach.Tests
 		public void Dispose()
 		{
 			Directory.Delete(root, true);
+			folder.Dispose();
 		}
 
 		private static void Copy(string from, string to)
